@@ -11,7 +11,7 @@ namespace message.action
         /// protobuf-net serialization.
         /// </summary>
         private int _action_category;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"action_category", DataFormat = global::ProtoBuf.DataFormat.Variant)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"action_category", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.Runtime.Serialization.DataMember(Order = 1, IsRequired = true, Name = @"action_category")]
         public int action_category
         {

@@ -43,7 +43,7 @@ namespace message.action
         /// Signed varint; negative values are legal but take ten bytes on the wire.
         /// </summary>
         private int? _show_windows_status;
-        [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name = @"show_windows_status", DataFormat = global::ProtoBuf.DataFormat.Variant)]
+        [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name = @"show_windows_status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.Runtime.Serialization.DataMember(Order = 101, IsRequired = false, Name = @"show_windows_status")]
         public int show_windows_status
         {

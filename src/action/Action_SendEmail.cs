@@ -27,7 +27,7 @@ namespace message.action
         /// from an int needs an explicit cast.
         /// </summary>
         private uint _port;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"port", DataFormat = global::ProtoBuf.DataFormat.Variant)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"port", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.Runtime.Serialization.DataMember(Order = 2, IsRequired = true, Name = @"port")]
         public uint port
         {
@@ -118,7 +118,7 @@ namespace message.action
         private void Resetemial_cc() { emial_ccSpecified = false; }
 
         private uint? _email_body_type;
-        [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name = @"email_body_type", DataFormat = global::ProtoBuf.DataFormat.Variant)]
+        [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name = @"email_body_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.Runtime.Serialization.DataMember(Order = 101, IsRequired = false, Name = @"email_body_type")]
         public uint email_body_type
         {
@@ -174,7 +174,7 @@ namespace message.action
         /// list; tag order, not source order, sets the wire order.
         /// </summary>
         private int? _email_template_id;
-        [global::ProtoBuf.ProtoMember(103, IsRequired = false, Name = @"email_template_id", DataFormat = global::ProtoBuf.DataFormat.Variant)]
+        [global::ProtoBuf.ProtoMember(103, IsRequired = false, Name = @"email_template_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.Runtime.Serialization.DataMember(Order = 103, IsRequired = false, Name = @"email_template_id")]
         public int email_template_id
         {

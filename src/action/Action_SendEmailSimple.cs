@@ -24,7 +24,7 @@ namespace message.action
         /// written.
         /// </summary>
         private int _email_template_id;
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"email_template_id", DataFormat = global::ProtoBuf.DataFormat.Variant)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"email_template_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.Runtime.Serialization.DataMember(Order = 2, IsRequired = true, Name = @"email_template_id")]
         public int email_template_id
         {

@@ -73,7 +73,7 @@ namespace message.action
         private void Resetemial_cc() { emial_ccSpecified = false; }
 
         private uint? _email_body_type;
-        [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name = @"email_body_type", DataFormat = global::ProtoBuf.DataFormat.Variant)]
+        [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name = @"email_body_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.Runtime.Serialization.DataMember(Order = 101, IsRequired = false, Name = @"email_body_type")]
         public uint email_body_type
         {

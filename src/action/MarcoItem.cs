@@ -12,7 +12,7 @@ namespace message.action
         /// fails if it is absent, so 0 is still sent when the id is unset.
         /// </summary>
         private int _id;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.Variant)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.Runtime.Serialization.DataMember(Order = 1, IsRequired = true, Name = @"id")]
         public int id
         {

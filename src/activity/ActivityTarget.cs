@@ -53,7 +53,7 @@ namespace message.activity
         private void Resetproduct_name() { product_nameSpecified = false; }
 
         private uint? _product_type;
-        [global::ProtoBuf.ProtoMember(102, IsRequired = false, Name = @"product_type", DataFormat = global::ProtoBuf.DataFormat.Variant)]
+        [global::ProtoBuf.ProtoMember(102, IsRequired = false, Name = @"product_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.Runtime.Serialization.DataMember(Order = 102, IsRequired = false, Name = @"product_type")]
         public uint product_type
         {
