@@ -53,7 +53,7 @@ namespace message.commondatabase
 		/// Optional tags start at 100, lists at 200 and error details at 500 across these
 		/// responses. Keeping that layout leaves room for new fields without renumbering.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(100, IsRequired = false, Name=@"total_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(100, IsRequired = false, Name=@"total_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.Runtime.Serialization.DataMember(Order=100, IsRequired=false, Name=@"total_count")]
 		public uint total_count
 		{
@@ -130,7 +130,7 @@ namespace message.commondatabase
 		/// </summary>
 		private uint _template_id;
 		private ProtoBuf.IExtension extensionObject;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"template_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"template_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.Runtime.Serialization.DataMember(Order=1, IsRequired=true, Name=@"template_id")]
 		public uint template_id
 		{
@@ -235,7 +235,7 @@ namespace message.commondatabase
 			set { _template_footer = value; }
 		}
 
-        [global::ProtoBuf.ProtoMember(100, IsRequired = false, Name=@"template_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(100, IsRequired = false, Name=@"template_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.Runtime.Serialization.DataMember(Order=100, IsRequired=false, Name=@"template_id")]
 		public uint template_id
 		{
@@ -367,7 +367,7 @@ namespace message.commondatabase
 
 		private ProtoBuf.IExtension extensionObject;
 
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"template_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"template_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.Runtime.Serialization.DataMember(Order=1, IsRequired=true, Name=@"template_id")]
 		public uint template_id
 		{
@@ -396,7 +396,7 @@ namespace message.commondatabase
 		private bool _is_require_total_count;
 		private ProtoBuf.IExtension extensionObject;
 
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"start_index", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"start_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.Runtime.Serialization.DataMember(Order=1, IsRequired=true, Name=@"start_index")]
 		public uint start_index
 		{
@@ -404,7 +404,7 @@ namespace message.commondatabase
 			set { _start_index = value; }
 		}
 
-        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"required_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"required_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.Runtime.Serialization.DataMember(Order=2, IsRequired=true, Name=@"required_count")]
 		public uint required_count
 		{
@@ -450,7 +450,7 @@ namespace message.commondatabase
 			set { _error_code = value; }
 		}
 
-        [global::ProtoBuf.ProtoMember(100, IsRequired = false, Name=@"total_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(100, IsRequired = false, Name=@"total_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.Runtime.Serialization.DataMember(Order=100, IsRequired=false, Name=@"total_count")]
 		public uint total_count
 		{
@@ -499,7 +499,7 @@ namespace message.commondatabase
 
 		private ProtoBuf.IExtension extensionObject;
 
-		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"template_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"template_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.Runtime.Serialization.DataMember(Order=1, IsRequired=true, Name=@"template_id")]
 		public uint template_id
 		{

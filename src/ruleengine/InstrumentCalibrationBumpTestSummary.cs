@@ -30,7 +30,7 @@ namespace message.ruleengine
     private readonly List<InstrumentCalBumpTestDetailInfo> _instrument_calbumptest_overdue_soon = new List<InstrumentCalBumpTestDetailInfo>();
     private readonly List<InstrumentCalBumpTestDetailInfo> _instrument_calbumptest_fail = new List<InstrumentCalBumpTestDetailInfo>();
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"overdue_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"overdue_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="overdue_count", Order = 1, IsRequired = true)]
     public uint overdue_count
     {
@@ -38,7 +38,7 @@ namespace message.ruleengine
       set { _overdue_count = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"failed_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"failed_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="failed_count", Order = 2, IsRequired = true)]
     public uint failed_count
     {
@@ -49,7 +49,7 @@ namespace message.ruleengine
     /// <summary>
     /// Counts with no detail list (unknown, up to date) are sent as numbers only.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"unknown_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"unknown_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="unknown_count", Order = 3, IsRequired = true)]
     public uint unknown_count
     {
@@ -57,7 +57,7 @@ namespace message.ruleengine
       set { _unknown_count = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"up_to_date_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"up_to_date_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="up_to_date_count", Order = 4, IsRequired = true)]
     public uint up_to_date_count
     {
@@ -65,7 +65,7 @@ namespace message.ruleengine
       set { _up_to_date_count = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"overdue_soon_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"overdue_soon_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="overdue_soon_count", Order = 5, IsRequired = true)]
     public uint overdue_soon_count
     {

@@ -19,10 +19,10 @@ namespace message.ruleengine
     private uint _comeback_online_count;
 
     /// <summary>
-    /// uint with ZigZag: values are non-negative, yet the encoding is part of the wire contract and
+    /// uint as a plain varint (proto uint32): the encoding is part of the wire contract and
     /// must match the peer's schema.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"alarm_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"alarm_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="alarm_count", Order = 1, IsRequired = true)]
     public uint alarm_count
     {
@@ -30,7 +30,7 @@ namespace message.ruleengine
       set { _alarm_count = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"fault_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"fault_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="fault_count", Order = 2, IsRequired = true)]
     public uint fault_count
     {
@@ -42,7 +42,7 @@ namespace message.ruleengine
     /// went_offline_count and comeback_online_count are separate tallies with no relation enforced
     /// here.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"went_offline_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"went_offline_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="went_offline_count", Order = 3, IsRequired = true)]
     public uint went_offline_count
     {
@@ -50,7 +50,7 @@ namespace message.ruleengine
       set { _went_offline_count = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"comeback_online_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"comeback_online_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="comeback_online_count", Order = 4, IsRequired = true)]
     public uint comeback_online_count
     {

@@ -27,7 +27,7 @@ namespace message.ruleengine
     private readonly List<InstrumentWarrantyDetailInfo> _instrument_expiry = new List<InstrumentWarrantyDetailInfo>();
     private readonly List<InstrumentWarrantyDetailInfo> _instrument_expiry_soon = new List<InstrumentWarrantyDetailInfo>();
 
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"expired_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"expired_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="expired_count", Order = 1, IsRequired = true)]
     public uint expired_count
     {
@@ -35,7 +35,7 @@ namespace message.ruleengine
       set { _expired_count = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"expiring_soon_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"expiring_soon_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="expiring_soon_count", Order = 2, IsRequired = true)]
     public uint expiring_soon_count
     {
@@ -43,7 +43,7 @@ namespace message.ruleengine
       set { _expiring_soon_count = value; }
     }
 
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"unknown_count", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"unknown_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="unknown_count", Order = 3, IsRequired = true)]
     public uint unknown_count
     {
