@@ -239,12 +239,12 @@ namespace message.activity
         /// <summary>
         /// Never null; callers add targets through the getter.
         /// </summary>
-        private readonly List<ActivityTarget> _target_instrument_list = new List<ActivityTarget>();
+        private List<ActivityTarget> _target_instrument_list = new List<ActivityTarget>();
         [DataMember(Name = "target_instrument_list", Order = 200, IsRequired = false)]
         [ProtoMember(200, Name = @"target_instrument_list", DataFormat = DataFormat.Default)]
         public List<ActivityTarget> target_instrument_list
         {
-            get { return _target_instrument_list; }
+            get { return _target_instrument_list ?? (_target_instrument_list = new List<ActivityTarget>()); }
         }
 
         private IExtension extensionObject;

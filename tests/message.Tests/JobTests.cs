@@ -143,6 +143,12 @@ namespace message.Tests
             Assert.Equal(new[] { "M01", "M02" }, received.target_instrument_list.Select(t => t.serial_number));
             Assert.Equal(3u, received.target_instrument_list[0].product_type);
             Assert.False(received.target_instrument_list[1].product_typeSpecified);
+
+            var contract = new System.Runtime.Serialization.DataContractSerializer(typeof(AddActivity));
+            var xml = new MemoryStream();
+            contract.WriteObject(xml, add);
+            xml.Position = 0;
+            Assert.Equal(new[] { "M01", "M02" }, ((AddActivity)contract.ReadObject(xml)).activity_info.target_instrument_list.Select(t => t.serial_number));
         }
 
         [Fact]
