@@ -161,12 +161,12 @@ namespace message.action
         /// The list is readonly and has no setter, so serializers fill this same instance; callers
         /// add items and never replace the list. An empty list writes nothing.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<MarcoItem> _marco_items_used = new global::System.Collections.Generic.List<MarcoItem>();
+        private global::System.Collections.Generic.List<MarcoItem> _marco_items_used = new global::System.Collections.Generic.List<MarcoItem>();
         [global::ProtoBuf.ProtoMember(200, Name = @"marco_items_used", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Order = 200, IsRequired = false, Name = @"marco_items_used")]
         public global::System.Collections.Generic.List<MarcoItem> marco_items_used
         {
-            get { return _marco_items_used; }
+            get { return _marco_items_used ?? (_marco_items_used = new global::System.Collections.Generic.List<MarcoItem>()); }
         }
 
         /// <summary>
@@ -198,28 +198,28 @@ namespace message.action
         /// Repeated string, tag 201; an empty list is omitted on the wire and reads back as empty,
         /// never null.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<string> _email_to_mutiple_users = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _email_to_mutiple_users = new global::System.Collections.Generic.List<string>();
         [global::System.Runtime.Serialization.DataMember(Order = 201, IsRequired = false, Name = @"email_to_mutiple_users")]
         [global::ProtoBuf.ProtoMember(201, Name = @"email_to_mutiple_users", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<string> email_to_mutiple_users { get { return _email_to_mutiple_users; } }
+        public global::System.Collections.Generic.List<string> email_to_mutiple_users { get { return _email_to_mutiple_users ?? (_email_to_mutiple_users = new global::System.Collections.Generic.List<string>()); } }
 
         /// <summary>
         /// Tag 202 holds attachment entries as plain strings; no file content travels in this
         /// message.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<string> _email_attachments = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _email_attachments = new global::System.Collections.Generic.List<string>();
         [global::System.Runtime.Serialization.DataMember(Order = 202, IsRequired = false, Name = @"email_attachments")]
         [global::ProtoBuf.ProtoMember(202, Name = @"email_attachments", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<string> email_attachments { get { return _email_attachments; } }
+        public global::System.Collections.Generic.List<string> email_attachments { get { return _email_attachments ?? (_email_attachments = new global::System.Collections.Generic.List<string>()); } }
 
         /// <summary>
         /// Tag 203 sits beside the single emial_cc string; both can be filled at once, since
         /// nothing here forces a choice between them.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<string> _email_cc_mutiple_users = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _email_cc_mutiple_users = new global::System.Collections.Generic.List<string>();
         [global::System.Runtime.Serialization.DataMember(Order = 203, IsRequired = false, Name = @"email_cc_mutiple_users")]
         [global::ProtoBuf.ProtoMember(203, Name = @"email_cc_mutiple_users", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<string> email_cc_mutiple_users { get { return _email_cc_mutiple_users; } }
+        public global::System.Collections.Generic.List<string> email_cc_mutiple_users { get { return _email_cc_mutiple_users ?? (_email_cc_mutiple_users = new global::System.Collections.Generic.List<string>()); } }
  
         /// <summary>
         /// Keeps fields with tags unknown to this class, so a newer sender's data can pass through

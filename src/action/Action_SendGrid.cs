@@ -115,24 +115,24 @@ namespace message.action
         /// Lists here start at 200, one lower than in Action_SendEmail, because this class has no
         /// template-item list.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<string> _email_to_mutiple_users = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _email_to_mutiple_users = new global::System.Collections.Generic.List<string>();
         [global::ProtoBuf.ProtoMember(200, Name = @"email_to_mutiple_users", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Order = 200, IsRequired = false, Name = @"email_to_mutiple_users")]
-        public global::System.Collections.Generic.List<string> email_to_mutiple_users { get { return _email_to_mutiple_users; } }
+        public global::System.Collections.Generic.List<string> email_to_mutiple_users { get { return _email_to_mutiple_users ?? (_email_to_mutiple_users = new global::System.Collections.Generic.List<string>()); } }
 
         /// <summary>
         /// Readonly and filled in place by the serializer; add to the existing instance, never
         /// replace it.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<string> _email_attachments = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _email_attachments = new global::System.Collections.Generic.List<string>();
         [global::ProtoBuf.ProtoMember(201, Name = @"email_attachments", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Order = 201, IsRequired = false, Name = @"email_attachments")]
-        public global::System.Collections.Generic.List<string> email_attachments { get { return _email_attachments; } }
+        public global::System.Collections.Generic.List<string> email_attachments { get { return _email_attachments ?? (_email_attachments = new global::System.Collections.Generic.List<string>()); } }
 
-        private readonly global::System.Collections.Generic.List<string> _email_cc_mutiple_users = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _email_cc_mutiple_users = new global::System.Collections.Generic.List<string>();
         [global::System.Runtime.Serialization.DataMember(Order = 202, IsRequired = false, Name = @"email_cc_mutiple_users")]
         [global::ProtoBuf.ProtoMember(202, Name = @"email_cc_mutiple_users", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<string> email_cc_mutiple_users { get { return _email_cc_mutiple_users; } }
+        public global::System.Collections.Generic.List<string> email_cc_mutiple_users { get { return _email_cc_mutiple_users ?? (_email_cc_mutiple_users = new global::System.Collections.Generic.List<string>()); } }
  
         /// <summary>
         /// Carries unknown tags through a deserialize-then-serialize round trip.

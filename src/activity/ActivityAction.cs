@@ -16,12 +16,12 @@ namespace message.activity
         /// <summary>
         /// Always non-null and filled through the getter; an empty list serializes as nothing.
         /// </summary>
-        private readonly List<message.action.Action> _action = new List<message.action.Action>();
+        private List<message.action.Action> _action = new List<message.action.Action>();
         [DataMember(Name = "action", Order = 200, IsRequired = false)]
         [ProtoMember(200, Name = @"action", DataFormat = DataFormat.Default)]
         public List<message.action.Action> action
         {
-            get { return _action; }
+            get { return _action ?? (_action = new List<message.action.Action>()); }
         }
 
         private IExtension extensionObject;

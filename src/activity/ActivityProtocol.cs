@@ -231,10 +231,10 @@ namespace message.activity
         /// entries and reads back as an empty list, and the deserializer appends into this same
         /// instance.
         /// </summary>
-        private readonly List<ActivityScheduler> _activity = new List<ActivityScheduler>();
+        private List<ActivityScheduler> _activity = new List<ActivityScheduler>();
         [DataMember(Name = @"activity", Order = 200, IsRequired = false)]
         [ProtoMember(200, Name = @"activity", DataFormat = DataFormat.Default)]
-        public List<ActivityScheduler> activity => _activity;
+        public List<ActivityScheduler> activity => _activity ?? (_activity = new List<ActivityScheduler>());
 
         /// <summary>
         /// Tag 500 is optional and may be null on success; error_code, tag 1, is always present.
@@ -287,10 +287,10 @@ namespace message.activity
         /// Same rule as the activity list: never null, empty when no entries match, and filled in
         /// place on read.
         /// </summary>
-        private readonly List<ActivityLog> _log = new List<ActivityLog>();
+        private List<ActivityLog> _log = new List<ActivityLog>();
         [DataMember(Name = @"log", Order = 200, IsRequired = false)]
         [ProtoMember(200, Name = @"log", DataFormat = DataFormat.Default)]
-        public List<ActivityLog> log => _log;
+        public List<ActivityLog> log => _log ?? (_log = new List<ActivityLog>());
 
         private message.common.ErrorDetails _error_details;
         [DataMember(Name = @"error_details", Order = 500, IsRequired = false)]

@@ -18,12 +18,12 @@ namespace message.activity
         /// Readonly list, filled through the getter and appended to on deserialize; an empty list
         /// writes nothing.
         /// </summary>
-        private readonly List<InstrumentCalBumpResult> _result = new List<InstrumentCalBumpResult>();
+        private List<InstrumentCalBumpResult> _result = new List<InstrumentCalBumpResult>();
         [DataMember(Name = "result", Order = 200, IsRequired = false)]
         [ProtoMember(200, Name = @"result", DataFormat = DataFormat.Default)]
         public List<InstrumentCalBumpResult> result
         {
-            get { return _result; }
+            get { return _result ?? (_result = new List<InstrumentCalBumpResult>()); }
         }
 
         private IExtension extensionObject;

@@ -84,7 +84,7 @@ namespace message.activity
             /// Readonly and created up front, so it is never null and deserialization appends items
             /// to it. Callers fill it through the getter because there is no setter.
             /// </summary>
-            private readonly List<TimePoint> _trigger_time = new List<TimePoint>();
+            private List<TimePoint> _trigger_time = new List<TimePoint>();
             /// <summary>
             /// Repeated field: an empty list writes nothing, and on reading it comes back as empty,
             /// not null.
@@ -93,7 +93,7 @@ namespace message.activity
             [ProtoMember(200, Name = @"trigger_time", DataFormat = DataFormat.Default)]
             public List<TimePoint> trigger_time
             {
-                get { return _trigger_time; }
+                get { return _trigger_time ?? (_trigger_time = new List<TimePoint>()); }
             }
 
             private IExtension extensionObject;

@@ -18,7 +18,7 @@ namespace message.calrovik
     /// <summary>
     /// Never null. It is filled by adding items, because the property has no setter.
     /// </summary>
-    private readonly List<message.calrovik.InstrumentCommonInfo> _child_instrument_online = new List<message.calrovik.InstrumentCommonInfo>();
+    private List<message.calrovik.InstrumentCommonInfo> _child_instrument_online = new List<message.calrovik.InstrumentCommonInfo>();
     private message.calrovik.InstrumentCommonInfo _cradle_common_info;
     /// <summary>
     /// Required, so it must be assigned before serializing a cradle.
@@ -34,7 +34,7 @@ namespace message.calrovik
     [ProtoMember(200, Name=@"child_instrument_online", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<message.calrovik.InstrumentCommonInfo> child_instrument_online
     {
-      get { return _child_instrument_online; }
+      get { return _child_instrument_online ?? (_child_instrument_online = new List<message.calrovik.InstrumentCommonInfo>()); }
     }
 
     /// <summary>

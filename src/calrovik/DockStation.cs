@@ -21,9 +21,9 @@ namespace message.calrovik
     /// The three child lists are read-only and start empty. An instrument seated in a cradle can be
     /// reached through child_cradle_online as well as these lists.
     /// </summary>
-    private readonly List<message.calrovik.Cradle> _child_cradle_online = new List<message.calrovik.Cradle>();
-    private readonly List<message.calrovik.InstrumentCommonInfo> _child_instrument_offline = new List<message.calrovik.InstrumentCommonInfo>();
-    private readonly List<message.calrovik.InstrumentCommonInfo> _child_instrument_online = new List<message.calrovik.InstrumentCommonInfo>();
+    private List<message.calrovik.Cradle> _child_cradle_online = new List<message.calrovik.Cradle>();
+    private List<message.calrovik.InstrumentCommonInfo> _child_instrument_offline = new List<message.calrovik.InstrumentCommonInfo>();
+    private List<message.calrovik.InstrumentCommonInfo> _child_instrument_online = new List<message.calrovik.InstrumentCommonInfo>();
     private long _gmt_last_update_date;
     private string _device_location;
     /// <summary>
@@ -60,14 +60,14 @@ namespace message.calrovik
     [ProtoMember(200, Name=@"child_cradle_online", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<message.calrovik.Cradle> child_cradle_online
     {
-      get { return _child_cradle_online; }
+      get { return _child_cradle_online ?? (_child_cradle_online = new List<message.calrovik.Cradle>()); }
     }
 
     [global::System.Runtime.Serialization.DataMember(Name=@"child_instrument_offline", Order=201, IsRequired=false)]
     [ProtoMember(201, Name=@"child_instrument_offline", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<message.calrovik.InstrumentCommonInfo> child_instrument_offline
     {
-      get { return _child_instrument_offline; }
+      get { return _child_instrument_offline ?? (_child_instrument_offline = new List<message.calrovik.InstrumentCommonInfo>()); }
     }
 
     /// <summary>
@@ -78,7 +78,7 @@ namespace message.calrovik
     [ProtoMember(202, Name=@"child_instrument_online", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<message.calrovik.InstrumentCommonInfo> child_instrument_online
     {
-      get { return _child_instrument_online; }
+      get { return _child_instrument_online ?? (_child_instrument_online = new List<message.calrovik.InstrumentCommonInfo>()); }
     }
 
     /// <summary>

@@ -33,23 +33,23 @@ namespace message.calrovik
 		/// Both lists are created here and never null. They are separate repeated fields, so
 		/// nothing ties their lengths or positions together.
 		/// </summary>
-		private readonly List<Sensor_Gas_Match> _sgm_table = new List<Sensor_Gas_Match>();
+		private List<Sensor_Gas_Match> _sgm_table = new List<Sensor_Gas_Match>();
 		[global::ProtoBuf.ProtoMember(200, Name=@"sgm_table", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.Runtime.Serialization.DataMember(Name=@"sgm_table", IsRequired=false, Order=200)]
 		public List<Sensor_Gas_Match> sgm_table
 		{
-			get { return _sgm_table; }
+			get { return _sgm_table ?? (_sgm_table = new List<Sensor_Gas_Match>()); }
 		}
 
 		/// <summary>
 		/// Written as unpacked varints on field 201, in list order.
 		/// </summary>
-		private readonly List<uint> _sensor_index_in_library = new List<uint>();
+		private List<uint> _sensor_index_in_library = new List<uint>();
 		[global::ProtoBuf.ProtoMember(201, Name=@"sensor_index_in_library", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.Runtime.Serialization.DataMember(Name=@"sensor_index_in_library", IsRequired=false, Order=201)]
 		public List<uint> sensor_index_in_library
 		{
-			get { return _sensor_index_in_library; }
+			get { return _sensor_index_in_library ?? (_sensor_index_in_library = new List<uint>()); }
 		}
 
 		private global::ProtoBuf.IExtension extensionObject;

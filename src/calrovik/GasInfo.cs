@@ -14,12 +14,12 @@ namespace message.calrovik
     [global::System.Serializable, ProtoContract(Name=@"GasInfo"), DataContract(Name=@"GasInfo")]
   public class GasInfo : global::ProtoBuf.IExtensible
   {
-    private readonly global::System.Collections.Generic.List<IGT_Table> _igt_table = new global::System.Collections.Generic.List<IGT_Table>();
-    private readonly global::System.Collections.Generic.List<GasStruct3> _custom_gas_list = new global::System.Collections.Generic.List<GasStruct3>();
-    private readonly global::System.Collections.Generic.List<CGS> _my_gas_list = new global::System.Collections.Generic.List<CGS>();
-    private readonly global::System.Collections.Generic.List<CGS> _last_gas_list = new global::System.Collections.Generic.List<CGS>();
-    private readonly global::System.Collections.Generic.List<StruSensorCalRefInfo> _sensor_cal_ref_info = new global::System.Collections.Generic.List<StruSensorCalRefInfo>();
-    private readonly global::System.Collections.Generic.List<Gas_Bottle> _gas_bottle = new global::System.Collections.Generic.List<Gas_Bottle>();
+    private global::System.Collections.Generic.List<IGT_Table> _igt_table = new global::System.Collections.Generic.List<IGT_Table>();
+    private global::System.Collections.Generic.List<GasStruct3> _custom_gas_list = new global::System.Collections.Generic.List<GasStruct3>();
+    private global::System.Collections.Generic.List<CGS> _my_gas_list = new global::System.Collections.Generic.List<CGS>();
+    private global::System.Collections.Generic.List<CGS> _last_gas_list = new global::System.Collections.Generic.List<CGS>();
+    private global::System.Collections.Generic.List<StruSensorCalRefInfo> _sensor_cal_ref_info = new global::System.Collections.Generic.List<StruSensorCalRefInfo>();
+    private global::System.Collections.Generic.List<Gas_Bottle> _gas_bottle = new global::System.Collections.Generic.List<Gas_Bottle>();
     /// <summary>
     /// The nullable backing field records whether a value was set. When it is null, the getter
     /// returns 0, yet nothing is serialized.
@@ -71,22 +71,22 @@ namespace message.calrovik
     /// </summary>
     [global::ProtoBuf.ProtoMember(200, Name = @"igt_table", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"igt_table", Order = 200, IsRequired = false)]
-    public List<IGT_Table> igt_table { get { return _igt_table; } }
+    public List<IGT_Table> igt_table { get { return _igt_table ?? (_igt_table = new global::System.Collections.Generic.List<IGT_Table>()); } }
     [global::ProtoBuf.ProtoMember(201, Name = @"custom_gas_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"custom_gas_list", Order = 201, IsRequired = false)]
-    public List<GasStruct3> custom_gas_list { get { return _custom_gas_list; } }
+    public List<GasStruct3> custom_gas_list { get { return _custom_gas_list ?? (_custom_gas_list = new global::System.Collections.Generic.List<GasStruct3>()); } }
     [global::ProtoBuf.ProtoMember(202, Name = @"my_gas_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"my_gas_list", Order = 202, IsRequired = false)]
-    public List<CGS> my_gas_list { get { return _my_gas_list; } }
+    public List<CGS> my_gas_list { get { return _my_gas_list ?? (_my_gas_list = new global::System.Collections.Generic.List<CGS>()); } }
     [global::ProtoBuf.ProtoMember(203, Name = @"last_gas_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"last_gas_list", Order = 203, IsRequired = false)]
-    public List<CGS> last_gas_list { get { return _last_gas_list; } }
+    public List<CGS> last_gas_list { get { return _last_gas_list ?? (_last_gas_list = new global::System.Collections.Generic.List<CGS>()); } }
     [global::ProtoBuf.ProtoMember(204, Name = @"sensor_cal_ref_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"sensor_cal_ref_info", Order = 204, IsRequired = false)]
-    public List<StruSensorCalRefInfo> sensor_cal_ref_info { get { return _sensor_cal_ref_info; } }
+    public List<StruSensorCalRefInfo> sensor_cal_ref_info { get { return _sensor_cal_ref_info ?? (_sensor_cal_ref_info = new global::System.Collections.Generic.List<StruSensorCalRefInfo>()); } }
     [global::ProtoBuf.ProtoMember(205, Name = @"gas_bottle", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"gas_bottle", Order = 205, IsRequired = false)]
-    public List<Gas_Bottle> gas_bottle { get { return _gas_bottle; } }
+    public List<Gas_Bottle> gas_bottle { get { return _gas_bottle ?? (_gas_bottle = new global::System.Collections.Generic.List<Gas_Bottle>()); } }
 
     private global::ProtoBuf.IExtension extensionObject;
 

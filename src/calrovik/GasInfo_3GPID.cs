@@ -15,10 +15,10 @@ namespace message.calrovik
     [global::System.Serializable, ProtoContract(Name=@"GasInfo_3GPID"), DataContract(Name=@"GasInfo_3GPID")]
   public class GasInfo_3GPID : global::ProtoBuf.IExtensible
   {
-    private readonly global::System.Collections.Generic.List<StruCalRef> _cal_ref = new global::System.Collections.Generic.List<StruCalRef>();
-    private readonly global::System.Collections.Generic.List<StruCustomGasList> _custom_gas_list = new global::System.Collections.Generic.List<StruCustomGasList>();
-    private readonly global::System.Collections.Generic.List<uint> _last_gas_list = new global::System.Collections.Generic.List<uint>();
-    private readonly global::System.Collections.Generic.List<uint> _my_gas_list = new global::System.Collections.Generic.List<uint>();
+    private global::System.Collections.Generic.List<StruCalRef> _cal_ref = new global::System.Collections.Generic.List<StruCalRef>();
+    private global::System.Collections.Generic.List<StruCustomGasList> _custom_gas_list = new global::System.Collections.Generic.List<StruCustomGasList>();
+    private global::System.Collections.Generic.List<uint> _last_gas_list = new global::System.Collections.Generic.List<uint>();
+    private global::System.Collections.Generic.List<uint> _my_gas_list = new global::System.Collections.Generic.List<uint>();
     private uint _gas_lib_ver;
     private uint _cal_ref_index;
     /// <summary>
@@ -47,20 +47,20 @@ namespace message.calrovik
     /// </summary>
     [ProtoMember(201, Name = @"custom_gas_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DataMember(Name=@"custom_gas_list", Order = 201, IsRequired = false)]
-    public List<StruCustomGasList> custom_gas_list { get { return _custom_gas_list; } }
+    public List<StruCustomGasList> custom_gas_list { get { return _custom_gas_list ?? (_custom_gas_list = new global::System.Collections.Generic.List<StruCustomGasList>()); } }
     [ProtoMember(202, Name = @"cal_ref", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DataMember(Name=@"cal_ref", Order = 202, IsRequired = false)]
-    public List<StruCalRef> cal_ref { get { return _cal_ref; } }
+    public List<StruCalRef> cal_ref { get { return _cal_ref ?? (_cal_ref = new global::System.Collections.Generic.List<StruCalRef>()); } }
     /// <summary>
     /// Each uint is written as a varint, and protobuf-net only packs it if IsPacked is set. It
     /// isn't set here, so each element carries its own tag.
     /// </summary>
     [ProtoMember(203, Name = @"my_gas_list", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name=@"my_gas_list", Order = 203, IsRequired = false)]
-    public List<uint> my_gas_list { get { return _my_gas_list; } }
+    public List<uint> my_gas_list { get { return _my_gas_list ?? (_my_gas_list = new global::System.Collections.Generic.List<uint>()); } }
     [ProtoMember(204, Name = @"last_gas_list", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name=@"last_gas_list", Order = 204, IsRequired = false)]
-    public List<uint> last_gas_list { get { return _last_gas_list; } }
+    public List<uint> last_gas_list { get { return _last_gas_list ?? (_last_gas_list = new global::System.Collections.Generic.List<uint>()); } }
     private global::ProtoBuf.IExtension extensionObject;
 
     /// <summary>

@@ -57,13 +57,13 @@ namespace message.calrovik
     [global::System.Serializable, ProtoContract(Name=@"GasInfo_DordeLor"), DataContract(Name=@"GasInfo_DordeLor")]
   public class GasInfo_DordeLor : global::ProtoBuf.IExtensible
   {
-    private readonly global::System.Collections.Generic.List<CustomGasDordeLor> _custom_gas = new global::System.Collections.Generic.List<CustomGasDordeLor>();
+    private global::System.Collections.Generic.List<CustomGasDordeLor> _custom_gas = new global::System.Collections.Generic.List<CustomGasDordeLor>();
     /// <summary>
     /// Numbered 200, not 1. It keeps the same high range used for lists in the other contracts.
     /// </summary>
     [ProtoMember(200, Name = @"custom_gas", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DataMember(Name=@"custom_gas", Order = 200, IsRequired = false)]
-    public List<CustomGasDordeLor> custom_gas { get { return _custom_gas; } }
+    public List<CustomGasDordeLor> custom_gas { get { return _custom_gas ?? (_custom_gas = new global::System.Collections.Generic.List<CustomGasDordeLor>()); } }
 
     private global::ProtoBuf.IExtension extensionObject;
 

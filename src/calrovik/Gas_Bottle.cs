@@ -34,12 +34,12 @@ namespace message.calrovik
 		/// Nothing keeps gas_count equal to gas_table.Count. Update both together when the table
 		/// changes, or readers relying on the count will disagree with the list.
 		/// </summary>
-		private readonly List<Gas2_Type> _gas_table = new List<Gas2_Type>();
+		private List<Gas2_Type> _gas_table = new List<Gas2_Type>();
 		[global::ProtoBuf.ProtoMember(200, Name=@"gas_table", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.Runtime.Serialization.DataMember(Name=@"gas_table", IsRequired=false, Order=200)]
 		public List<Gas2_Type> gas_table
 		{
-			get { return _gas_table; }
+			get { return _gas_table ?? (_gas_table = new List<Gas2_Type>()); }
 		}
 
 		private uint _gas_count;

@@ -33,12 +33,12 @@ namespace message.calrovik
 		/// Entries are encoded as plain varints in arrival order, so index positions carry meaning
 		/// for readers. Never null, since the list is created here.
 		/// </summary>
-		private readonly List<uint> _table = new List<uint>();
+		private List<uint> _table = new List<uint>();
 		[global::ProtoBuf.ProtoMember(200, Name=@"table", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.Runtime.Serialization.DataMember(Name=@"table", IsRequired=false, Order=200)]
 		public List<uint> table
 		{
-			get { return _table; }
+			get { return _table ?? (_table = new List<uint>()); }
 		}
 
 		private global::ProtoBuf.IExtension extensionObject;

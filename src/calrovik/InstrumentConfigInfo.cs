@@ -105,12 +105,12 @@ namespace message.calrovik
     /// The sensor entries keep their order on the wire, and nothing here rejects duplicates or null
     /// entries.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.calrovik.SensorConfigInfo> _sensor_config_info = new global::System.Collections.Generic.List<message.calrovik.SensorConfigInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.SensorConfigInfo> _sensor_config_info = new global::System.Collections.Generic.List<message.calrovik.SensorConfigInfo>();
     /// <summary>
     /// This list is created once and never replaced, so outside references to it stay valid for the
     /// life of the record.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<string> _wifi_message = new global::System.Collections.Generic.List<string>();
+    private global::System.Collections.Generic.List<string> _wifi_message = new global::System.Collections.Generic.List<string>();
     /// <summary>
     /// This field holds protobuf fields that are read but not declared here. It stays null until
     /// the first unknown field or an explicit request creates it.
@@ -1489,7 +1489,7 @@ namespace message.calrovik
       // never returns null. Reading into an instance that already holds entries appends to them
       // instead of replacing them, so clear the list before reusing the object. An empty list puts
       // nothing on the wire and reads back as empty.
-      get { return _sensor_config_info; }
+      get { return _sensor_config_info ?? (_sensor_config_info = new global::System.Collections.Generic.List<message.calrovik.SensorConfigInfo>()); }
     }
 
     /// <summary>
@@ -1503,7 +1503,7 @@ namespace message.calrovik
       // The same in-place rules apply as for sensor_config_info. Entries are appended on read, an
       // empty list is omitted on write, and the property is never null. Each string is written as
       // its own repeated field 201, in list order.
-      get { return _wifi_message; }
+      get { return _wifi_message ?? (_wifi_message = new global::System.Collections.Generic.List<string>()); }
     }
 
     /// <summary>

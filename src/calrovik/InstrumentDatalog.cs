@@ -55,12 +55,12 @@ namespace message.calrovik
     /// <summary>
     /// Never null; an empty list means no sensor entries were sent.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<SensorBasicInfo> _sensor_basic_info = new global::System.Collections.Generic.List<SensorBasicInfo>();
+    private global::System.Collections.Generic.List<SensorBasicInfo> _sensor_basic_info = new global::System.Collections.Generic.List<SensorBasicInfo>();
     [global::ProtoBuf.ProtoMember(200, Name=@"sensor_basic_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"sensor_basic_info")]
     public global::System.Collections.Generic.List<SensorBasicInfo> sensor_basic_info
     {
-      get { return _sensor_basic_info; }
+      get { return _sensor_basic_info ?? (_sensor_basic_info = new global::System.Collections.Generic.List<SensorBasicInfo>()); }
     }
   
     private global::ProtoBuf.IExtension extensionObject;
@@ -104,12 +104,12 @@ namespace message.calrovik
     /// <summary>
     /// Read-only and never null; records are added in place, not swapped for a new list.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<InstrumentRecordInfo> _records = new global::System.Collections.Generic.List<InstrumentRecordInfo>();
+    private global::System.Collections.Generic.List<InstrumentRecordInfo> _records = new global::System.Collections.Generic.List<InstrumentRecordInfo>();
     [global::ProtoBuf.ProtoMember(200, Name=@"records", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"records")]
     public global::System.Collections.Generic.List<InstrumentRecordInfo> records
     {
-      get { return _records; }
+      get { return _records ?? (_records = new global::System.Collections.Generic.List<InstrumentRecordInfo>()); }
     }
   
     private global::ProtoBuf.IExtension extensionObject;

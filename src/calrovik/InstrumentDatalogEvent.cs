@@ -22,8 +22,8 @@ namespace message.calrovik
     /// Both lists start empty and are never replaced, so an empty batch still serializes without
     /// nulls.
     /// </summary>
-    private readonly List<message.calrovik.SensorConfigInfo> _config_info = new List<message.calrovik.SensorConfigInfo>();
-    private readonly List<message.calrovik.SensorEventRecord> _sensor_event_record = new List<message.calrovik.SensorEventRecord>();
+    private List<message.calrovik.SensorConfigInfo> _config_info = new List<message.calrovik.SensorConfigInfo>();
+    private List<message.calrovik.SensorEventRecord> _sensor_event_record = new List<message.calrovik.SensorEventRecord>();
     private message.calrovik.FixedInfo _fixed_info;
     /// <summary>
     /// Optional; null means the batch carries no fixed info.
@@ -40,14 +40,14 @@ namespace message.calrovik
     [ProtoMember(200, Name=@"config_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<message.calrovik.SensorConfigInfo> config_info
     {
-      get { return _config_info; }
+      get { return _config_info ?? (_config_info = new List<message.calrovik.SensorConfigInfo>()); }
     }
 
     [global::System.Runtime.Serialization.DataMember(Name=@"sensor_event_record", Order=201, IsRequired=false)]
     [ProtoMember(201, Name=@"sensor_event_record", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<message.calrovik.SensorEventRecord> sensor_event_record
     {
-      get { return _sensor_event_record; }
+      get { return _sensor_event_record ?? (_sensor_event_record = new List<message.calrovik.SensorEventRecord>()); }
     }
 
     /// <summary>

@@ -40,7 +40,7 @@ namespace message.calrovik
     /// Created once with the object and readonly, so the list is never null and its reference never
     /// changes; deserialization adds to this same instance.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.calrovik.SensorBasicInfo> _sensor_basic_info = new global::System.Collections.Generic.List<message.calrovik.SensorBasicInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.SensorBasicInfo> _sensor_basic_info = new global::System.Collections.Generic.List<message.calrovik.SensorBasicInfo>();
 
     private string _model_name;
     [global::ProtoBuf.ProtoMember(100, IsRequired = false, Name=@"model_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -428,7 +428,7 @@ namespace message.calrovik
     {
       // No setter: callers change contents through Add, Clear and similar, never by replacing the
       // list.
-      get { return _sensor_basic_info; }
+      get { return _sensor_basic_info ?? (_sensor_basic_info = new global::System.Collections.Generic.List<message.calrovik.SensorBasicInfo>()); }
     }
   
     /// <summary>

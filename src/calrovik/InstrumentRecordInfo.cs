@@ -69,25 +69,25 @@ namespace message.calrovik {
     /// list is readonly and created with the object, so callers fill it and never replace it. An
     /// empty list writes nothing and reads back empty, never null.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<SensorRecordInfo> _sensor_record_info = new global::System.Collections.Generic.List<SensorRecordInfo>();
+    private global::System.Collections.Generic.List<SensorRecordInfo> _sensor_record_info = new global::System.Collections.Generic.List<SensorRecordInfo>();
     [global::ProtoBuf.ProtoMember(200, Name=@"sensor_record_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=200, Name=@"sensor_record_info", IsRequired=false)]
     public global::System.Collections.Generic.List<SensorRecordInfo> sensor_record_info {
-      get { return _sensor_record_info; }
+      get { return _sensor_record_info ?? (_sensor_record_info = new global::System.Collections.Generic.List<SensorRecordInfo>()); }
     }
   
-    private readonly global::System.Collections.Generic.List<RssiData> _rssi_data = new global::System.Collections.Generic.List<RssiData>();
+    private global::System.Collections.Generic.List<RssiData> _rssi_data = new global::System.Collections.Generic.List<RssiData>();
     [global::ProtoBuf.ProtoMember(201, Name=@"rssi_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=201, Name=@"rssi_data", IsRequired=false)]
     public global::System.Collections.Generic.List<RssiData> rssi_data {
-      get { return _rssi_data; }
+      get { return _rssi_data ?? (_rssi_data = new global::System.Collections.Generic.List<RssiData>()); }
     }
   
-    private readonly global::System.Collections.Generic.List<BeaconData> _beacon_data = new global::System.Collections.Generic.List<BeaconData>();
+    private global::System.Collections.Generic.List<BeaconData> _beacon_data = new global::System.Collections.Generic.List<BeaconData>();
     [global::ProtoBuf.ProtoMember(202, Name=@"beacon_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=202, Name=@"beacon_data", IsRequired=false)]
     public global::System.Collections.Generic.List<BeaconData> beacon_data {
-      get { return _beacon_data; }
+      get { return _beacon_data ?? (_beacon_data = new global::System.Collections.Generic.List<BeaconData>()); }
     }
   
     /// <summary>
@@ -382,11 +382,11 @@ namespace message.calrovik {
     /// Fault entries go under tag 203 as nested FaultStatus messages, each one a separate
     /// length-prefixed item.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<InstrumentRecordInfo.FaultStatus> _fault_status_array = new global::System.Collections.Generic.List<InstrumentRecordInfo.FaultStatus>();
+    private global::System.Collections.Generic.List<InstrumentRecordInfo.FaultStatus> _fault_status_array = new global::System.Collections.Generic.List<InstrumentRecordInfo.FaultStatus>();
     [global::ProtoBuf.ProtoMember(203, Name=@"fault_status_array", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=203, Name=@"fault_status_array", IsRequired=false)]
     public global::System.Collections.Generic.List<InstrumentRecordInfo.FaultStatus> fault_status_array {
-      get { return _fault_status_array; }
+      get { return _fault_status_array ?? (_fault_status_array = new global::System.Collections.Generic.List<InstrumentRecordInfo.FaultStatus>()); }
     }
   
     /// <summary>

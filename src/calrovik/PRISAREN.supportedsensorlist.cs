@@ -49,23 +49,23 @@ namespace message.calrovik
     /// Read-only and created here, so the list is never null; a missing field leaves it empty, and
     /// incoming items are added to this same instance.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.calrovik.SupportedSensorList.SensorInfo> _supported_list = new global::System.Collections.Generic.List<message.calrovik.SupportedSensorList.SensorInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.SupportedSensorList.SensorInfo> _supported_list = new global::System.Collections.Generic.List<message.calrovik.SupportedSensorList.SensorInfo>();
     [global::ProtoBuf.ProtoMember(200, Name=@"supported_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"supported_list")]
     public global::System.Collections.Generic.List<message.calrovik.SupportedSensorList.SensorInfo> supported_list
     {
-      get { return _supported_list; }
+      get { return _supported_list ?? (_supported_list = new global::System.Collections.Generic.List<message.calrovik.SupportedSensorList.SensorInfo>()); }
     }
 
     /// <summary>
     /// Same rules as supported_list; an empty list writes nothing to the wire.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.calrovik.SupportedSensorList.SensorInfo> _installed_list = new global::System.Collections.Generic.List<message.calrovik.SupportedSensorList.SensorInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.SupportedSensorList.SensorInfo> _installed_list = new global::System.Collections.Generic.List<message.calrovik.SupportedSensorList.SensorInfo>();
     [global::ProtoBuf.ProtoMember(201, Name=@"installed_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=201, IsRequired=false, Name=@"installed_list")]
     public global::System.Collections.Generic.List<message.calrovik.SupportedSensorList.SensorInfo> installed_list
     {
-      get { return _installed_list; }
+      get { return _installed_list ?? (_installed_list = new global::System.Collections.Generic.List<message.calrovik.SupportedSensorList.SensorInfo>()); }
     }
 
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

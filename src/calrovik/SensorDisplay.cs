@@ -33,12 +33,12 @@ namespace message.calrovik
 		/// The list is readonly and created here, so it is never null and protobuf-net fills it in
 		/// place. An empty list writes nothing to the stream.
 		/// </summary>
-		private readonly List<string> _sensorID = new List<string>();
+		private List<string> _sensorID = new List<string>();
 		[global::ProtoBuf.ProtoMember(200, Name=@"sensorID", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.Runtime.Serialization.DataMember(Name=@"sensorID", IsRequired=false, Order=200)]
 		public List<string> sensorID
 		{
-			get { return _sensorID; }
+			get { return _sensorID ?? (_sensorID = new List<string>()); }
 		}
 
 		private global::ProtoBuf.IExtension extensionObject;

@@ -111,12 +111,12 @@ namespace message.calrovik
     /// Read-only and created up front, so the list is never null. Deserializers fill it by adding
     /// items, and callers change it with Add/Clear, not by assignment.
     /// </summary>
-    private readonly List<message.calrovik.SensorReading> _reading = new List<message.calrovik.SensorReading>();
+    private List<message.calrovik.SensorReading> _reading = new List<message.calrovik.SensorReading>();
     [global::System.Runtime.Serialization.DataMember(Name=@"reading", Order=200, IsRequired=false)]
     [ProtoMember(200, Name=@"reading", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<message.calrovik.SensorReading> reading
     {
-      get { return _reading; }
+      get { return _reading ?? (_reading = new List<message.calrovik.SensorReading>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;

@@ -16,7 +16,7 @@ namespace message.calrovik
   {
     private int _limit_mask;
     private long? _gmt_last_update_time;
-    private readonly List<SensorLimit> _limit_value = new List<SensorLimit>();
+    private List<SensorLimit> _limit_value = new List<SensorLimit>();
     private IExtension extensionObject;
     
     public SensorLimitInfo()
@@ -96,7 +96,7 @@ namespace message.calrovik
     {
       get
       {
-        return this._limit_value;
+        return this._limit_value ?? (this._limit_value = new List<SensorLimit>());
       }
     }
     

@@ -43,7 +43,7 @@ namespace message.calrovik
     /// Read-only list that starts empty and is never null; callers add to it rather than replace
     /// it.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<float> _limit_value = new global::System.Collections.Generic.List<float>();
+    private global::System.Collections.Generic.List<float> _limit_value = new global::System.Collections.Generic.List<float>();
     /// <summary>
     /// FixedSize writes each float as four bytes; an empty list writes nothing at all.
     /// </summary>
@@ -51,7 +51,7 @@ namespace message.calrovik
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"limit_value")]
     public global::System.Collections.Generic.List<float> limit_value
     {
-      get { return _limit_value; }
+      get { return _limit_value ?? (_limit_value = new global::System.Collections.Generic.List<float>()); }
     }
   
     private global::ProtoBuf.IExtension extensionObject;

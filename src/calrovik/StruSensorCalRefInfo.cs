@@ -69,12 +69,12 @@ namespace message.calrovik
 		/// Repeated field 200 is read in order into this readonly list. Deserializing onto an
 		/// existing instance appends to the list rather than replacing it.
 		/// </summary>
-		private readonly List<StruCalRef_MultiPRISAREN2> _cal_ref = new List<StruCalRef_MultiPRISAREN2>();
+		private List<StruCalRef_MultiPRISAREN2> _cal_ref = new List<StruCalRef_MultiPRISAREN2>();
 		[global::ProtoBuf.ProtoMember(200, Name=@"cal_ref", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.Runtime.Serialization.DataMember(Name=@"cal_ref", IsRequired=false, Order=200)]
 		public List<StruCalRef_MultiPRISAREN2> cal_ref
 		{
-			get { return _cal_ref; }
+			get { return _cal_ref ?? (_cal_ref = new List<StruCalRef_MultiPRISAREN2>()); }
 		}
 
 		private global::ProtoBuf.IExtension extensionObject;

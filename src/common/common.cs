@@ -441,7 +441,7 @@ namespace message.common
     private string _FieldValue = null;
     private int? _ParentId = null;
     private int? _RepeatedId = null;
-    private readonly global::System.Collections.Generic.List<string> _FieldValueArray = new global::System.Collections.Generic.List<string>();
+    private global::System.Collections.Generic.List<string> _FieldValueArray = new global::System.Collections.Generic.List<string>();
 
     /// <summary>
     /// FieldId and FieldType are required plain ints with no nullable backing. Their default of 0
@@ -546,8 +546,8 @@ namespace message.common
     public global::System.Collections.Generic.List<string> FieldValueArray
     {
       // Callers change the contents in place. Replacing the list is not possible because the
-      // backing field is readonly.
-      get { return _FieldValueArray; }
+      // property has no setter.
+      get { return _FieldValueArray ?? (_FieldValueArray = new global::System.Collections.Generic.List<string>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -563,14 +563,14 @@ namespace message.common
     /// The list is created up front and exposed without a setter, so decoding fills it in place. An
     /// empty list writes nothing under tag 200.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<SimpleField> _SimpleField = new global::System.Collections.Generic.List<SimpleField>();
+    private global::System.Collections.Generic.List<SimpleField> _SimpleField = new global::System.Collections.Generic.List<SimpleField>();
     [global::ProtoBuf.ProtoMember(200, Name=@"SimpleField", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"SimpleField")]
     public global::System.Collections.Generic.List<SimpleField> SimpleField
     {
       // Items are SimpleField objects. Each one is encoded as a nested message under the same tag
       // 200, in list order.
-      get { return _SimpleField; }
+      get { return _SimpleField ?? (_SimpleField = new global::System.Collections.Generic.List<SimpleField>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;

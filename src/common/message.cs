@@ -362,12 +362,12 @@ namespace message.common
     /// appends into it rather than replacing it. Reusing an instance for a second merge therefore
     /// adds items, and an empty list writes nothing.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<ConditionPair> _condition_set = new global::System.Collections.Generic.List<ConditionPair>();
+    private global::System.Collections.Generic.List<ConditionPair> _condition_set = new global::System.Collections.Generic.List<ConditionPair>();
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"condition_set")]
     [global::ProtoBuf.ProtoMember(200, Name=@"condition_set", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<ConditionPair> condition_set
     {
-      get { return _condition_set; }
+      get { return _condition_set ?? (_condition_set = new global::System.Collections.Generic.List<ConditionPair>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -414,12 +414,12 @@ namespace message.common
     /// This follows the same never-null, append-on-read rule as the ConditionSet list. Tag 200 must
     /// stay unchanged for wire compatibility.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<ConditionSetPair> _condition_set_group = new global::System.Collections.Generic.List<ConditionSetPair>();
+    private global::System.Collections.Generic.List<ConditionSetPair> _condition_set_group = new global::System.Collections.Generic.List<ConditionSetPair>();
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"condition_set_group")]
     [global::ProtoBuf.ProtoMember(200, Name=@"condition_set_group", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<ConditionSetPair> condition_set_group
     {
-      get { return _condition_set_group; }
+      get { return _condition_set_group ?? (_condition_set_group = new global::System.Collections.Generic.List<ConditionSetPair>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;

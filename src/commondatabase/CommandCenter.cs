@@ -190,7 +190,7 @@ namespace message.commondatabase {
     /// upward) ranges. These numbers are the protobuf wire identity, so renumbering or reusing one
     /// makes previously saved data load into the wrong field or be dropped.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<global::message.commondatabase.EmailTemplateInfo> _template_info = new global::System.Collections.Generic.List<global::message.commondatabase.EmailTemplateInfo>();
+    private global::System.Collections.Generic.List<global::message.commondatabase.EmailTemplateInfo> _template_info = new global::System.Collections.Generic.List<global::message.commondatabase.EmailTemplateInfo>();
     [global::ProtoBuf.ProtoMember(200, Name=@"template_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [System.Runtime.Serialization.DataMember(Name="template_info", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<global::message.commondatabase.EmailTemplateInfo> template_info
@@ -198,39 +198,39 @@ namespace message.commondatabase {
       // The property has no setter, so the list is never null and its owner is this object.
       // Deserializers append into this existing instance, and callers should Clear it instead of
       // replacing it. An empty list writes nothing to the stream.
-      get { return _template_info; }
+      get { return _template_info ?? (_template_info = new global::System.Collections.Generic.List<global::message.commondatabase.EmailTemplateInfo>()); }
     }
   
     /// <summary>
     /// Each entry is one recipient string. Duplicates and empty strings are kept as given, since
     /// nothing here filters them.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<string> _email_to_mutiple_users = new global::System.Collections.Generic.List<string>();
+    private global::System.Collections.Generic.List<string> _email_to_mutiple_users = new global::System.Collections.Generic.List<string>();
     [global::ProtoBuf.ProtoMember(201, Name=@"email_to_mutiple_users", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [System.Runtime.Serialization.DataMember(Name="email_to_mutiple_users", Order=201, IsRequired=false)]
     public global::System.Collections.Generic.List<string> email_to_mutiple_users
     {
-      get { return _email_to_mutiple_users; }
+      get { return _email_to_mutiple_users ?? (_email_to_mutiple_users = new global::System.Collections.Generic.List<string>()); }
     }
   
     /// <summary>
     /// Each entry is a separate string, kept in insertion order. The order is preserved through
     /// protobuf and DataContract round-trips.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<string> _email_attachments = new global::System.Collections.Generic.List<string>();
+    private global::System.Collections.Generic.List<string> _email_attachments = new global::System.Collections.Generic.List<string>();
     [global::ProtoBuf.ProtoMember(202, Name=@"email_attachments", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [System.Runtime.Serialization.DataMember(Name="email_attachments", Order=202, IsRequired=false)]
     public global::System.Collections.Generic.List<string> email_attachments
     {
-      get { return _email_attachments; }
+      get { return _email_attachments ?? (_email_attachments = new global::System.Collections.Generic.List<string>()); }
     }
   
-    private readonly global::System.Collections.Generic.List<string> _email_cc_mutiple_users = new global::System.Collections.Generic.List<string>();
+    private global::System.Collections.Generic.List<string> _email_cc_mutiple_users = new global::System.Collections.Generic.List<string>();
     [global::ProtoBuf.ProtoMember(203, Name=@"email_cc_mutiple_users", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [System.Runtime.Serialization.DataMember(Name="email_cc_mutiple_users", Order=203, IsRequired=false)]
     public global::System.Collections.Generic.List<string> email_cc_mutiple_users
     {
-      get { return _email_cc_mutiple_users; }
+      get { return _email_cc_mutiple_users ?? (_email_cc_mutiple_users = new global::System.Collections.Generic.List<string>()); }
     }
   
     /// <summary>

@@ -202,7 +202,7 @@ namespace message.commondatabase
         /// The list is readonly and has no setter, so deserializers fill it in place. It is never
         /// null; an empty list means no instruments were sent.
         /// </summary>
-        private readonly List<SupportedInstrumentInfo> _instrument_info = new List<SupportedInstrumentInfo>();
+        private List<SupportedInstrumentInfo> _instrument_info = new List<SupportedInstrumentInfo>();
 
         /// <summary>
         /// FixedSize writes this as a 4-byte fixed32 on the wire, never varint. Changing the
@@ -220,7 +220,7 @@ namespace message.commondatabase
         [ProtoMember(200, Name = "instrument_info", DataFormat = DataFormat.Default)]
         public List<SupportedInstrumentInfo> instrument_info
         {
-            get { return _instrument_info; }
+            get { return _instrument_info ?? (_instrument_info = new List<SupportedInstrumentInfo>()); }
         }
         
         /// <summary>
@@ -466,7 +466,7 @@ namespace message.commondatabase
         /// The list is readonly with no setter, so deserializers append to this same instance. It
         /// is never null, and empty means no entries.
         /// </summary>
-        private readonly List<InstrumentLookUpInfo> _instrument_lookup_info = new List<InstrumentLookUpInfo>();
+        private List<InstrumentLookUpInfo> _instrument_lookup_info = new List<InstrumentLookUpInfo>();
 
         [ProtoMember(1, IsRequired = true, Name = @"error_code", DataFormat = DataFormat.FixedSize)]
         [DataMember(Order = 1, IsRequired = true, Name = @"error_code")]
@@ -480,7 +480,7 @@ namespace message.commondatabase
         [ProtoMember(200, Name = @"instrument_lookup_info", DataFormat = DataFormat.Default)]
         public List<InstrumentLookUpInfo> instrument_lookup_info
         {
-            get { return _instrument_lookup_info; }
+            get { return _instrument_lookup_info ?? (_instrument_lookup_info = new List<InstrumentLookUpInfo>()); }
         }
         
         [DataMember(Order = 500, IsRequired = false, Name = @"error_details")]

@@ -320,12 +320,12 @@ namespace message.commondatabase
         /// A repeated field has no required flag; zero items and an absent field decode the same
         /// way.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo> _commoninfo = new global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo>();
+        private global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo> _commoninfo = new global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo>();
         [global::ProtoBuf.ProtoMemberAttribute(1, Name=@"commoninfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Name=@"commoninfo", Order=1, IsRequired=false)]
         public global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo> commoninfo
         {
-            get { return _commoninfo; }
+            get { return _commoninfo ?? (_commoninfo = new global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo>()); }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
@@ -396,12 +396,12 @@ namespace message.commondatabase
         /// Tag 200 for the result list; on a failed call the list is expected to be empty but is
         /// still non-null because it is created here.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo> _commoninfoarray = new global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo>();
+        private global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo> _commoninfoarray = new global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo>();
         [global::ProtoBuf.ProtoMemberAttribute(200, Name=@"commoninfoarray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Name=@"commoninfoarray", Order=200, IsRequired=false)]
         public global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo> commoninfoarray
         {
-            get { return _commoninfoarray; }
+            get { return _commoninfoarray ?? (_commoninfoarray = new global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo>()); }
         }
 
         private message.common.ErrorDetails _errordetails;

@@ -19,7 +19,7 @@ namespace message.commondatabase
     /// The list is created once and is never replaced. When deserializing, entries are appended to
     /// this instance, and an empty list writes nothing for field 200.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo> _instrument_fleetmanagement_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo> _instrument_fleetmanagement_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo>();
     /// <summary>
     /// This holds fields that this contract doesn't declare. They survive a read and a write
     /// through this object.
@@ -81,7 +81,7 @@ namespace message.commondatabase
     {
       // There is no setter, so callers fill the list in place. Assigning a new list is not
       // possible.
-      get { return _instrument_fleetmanagement_info; }
+      get { return _instrument_fleetmanagement_info ?? (_instrument_fleetmanagement_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo>()); }
     }
 
     /// <summary>
@@ -118,7 +118,7 @@ namespace message.commondatabase
     /// Created once and read-only. On the wire it is a repeated field 200, and an empty list is
     /// sent as no entries at all.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<UserGroup> _user_group = new global::System.Collections.Generic.List<UserGroup>();
+    private global::System.Collections.Generic.List<UserGroup> _user_group = new global::System.Collections.Generic.List<UserGroup>();
     private global::ProtoBuf.IExtension extensionObject;
     
     public GetUserGroupListResponse() {}
@@ -138,7 +138,7 @@ namespace message.commondatabase
     [global::System.Runtime.Serialization.DataMember(Order = 200, IsRequired = false, Name = @"user_group")]
     public global::System.Collections.Generic.List<UserGroup> user_group
     {
-      get { return _user_group; }
+      get { return _user_group ?? (_user_group = new global::System.Collections.Generic.List<UserGroup>()); }
     }
 
     /// <summary>
@@ -221,7 +221,7 @@ namespace message.commondatabase
     /// Created once and read-only. Deserialized entries are appended to this instance, and an empty
     /// list writes nothing for field 200.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.calrovik.InstrumentConfigInfo> _instrument_config_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentConfigInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.InstrumentConfigInfo> _instrument_config_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentConfigInfo>();
     private global::ProtoBuf.IExtension extensionObject;
     
     public GetInstrumentConfigInfoListResponse() {}
@@ -259,7 +259,7 @@ namespace message.commondatabase
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"instrument_config_info")]
     public global::System.Collections.Generic.List<message.calrovik.InstrumentConfigInfo> instrument_config_info
     {
-      get { return _instrument_config_info; }
+      get { return _instrument_config_info ?? (_instrument_config_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentConfigInfo>()); }
     }
 
     [ProtoBuf.ProtoMember(500, IsRequired = false, Name = @"error_details", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -402,7 +402,7 @@ namespace message.commondatabase
     /// Created once and read-only. Each item is a repeated field 1, so an empty import list
     /// produces a message with no entries.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo> _instrument_realtime_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo> _instrument_realtime_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo>();
     private global::ProtoBuf.IExtension extensionObject;
     
     public ImportInstrumentRealtimeInfo() {}
@@ -411,7 +411,7 @@ namespace message.commondatabase
     [global::System.Runtime.Serialization.DataMember(Order=1, IsRequired=false, Name=@"instrument_realtime_info")]
     public global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo> instrument_realtime_info
     {
-      get { return _instrument_realtime_info; }
+      get { return _instrument_realtime_info ?? (_instrument_realtime_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo>()); }
     }
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -37,12 +37,12 @@ namespace message.commondatabase
 		/// Readonly and created up front, so the list is never null: a reply with no entries yields
 		/// an empty list, and deserializers add into this instance since there is no setter.
 		/// </summary>
-		private readonly System.Collections.Generic.List<CarecenterLicenseStru> _instrumentList = new System.Collections.Generic.List<CarecenterLicenseStru>();
+		private System.Collections.Generic.List<CarecenterLicenseStru> _instrumentList = new System.Collections.Generic.List<CarecenterLicenseStru>();
 		[ProtoMember(3, Name=@"instrumentList", DataFormat = DataFormat.Default)]
 		[DataMember(Name=@"instrumentList", Order=3, IsRequired=false)]
 		public List<CarecenterLicenseStru> instrumentList
 		{
-			get { return _instrumentList; }
+			get { return _instrumentList ?? (_instrumentList = new System.Collections.Generic.List<CarecenterLicenseStru>()); }
 		}
 	
 		private message.common.ErrorDetails _error_details;

@@ -53,12 +53,12 @@ namespace message.commondatabase
     /// <summary>
     /// Never null. An empty list is not written and reads back empty.
     /// </summary>
-    private readonly List<InstrumentCalBumpResult> _instrument_cal_bump_result = new List<InstrumentCalBumpResult>();
+    private List<InstrumentCalBumpResult> _instrument_cal_bump_result = new List<InstrumentCalBumpResult>();
     [global::ProtoBuf.ProtoMember(200, Name=@"instrument_cal_bump_result", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name="instrument_cal_bump_result")]
     public List<InstrumentCalBumpResult> instrument_cal_bump_result
     {
-      get { return _instrument_cal_bump_result; }
+      get { return _instrument_cal_bump_result ?? (_instrument_cal_bump_result = new List<InstrumentCalBumpResult>()); }
     }
 
     /// <summary>

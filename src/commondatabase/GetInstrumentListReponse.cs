@@ -17,7 +17,7 @@ namespace message.commondatabase {
     /// </summary>
     private int _error_code;
     private uint? _total_count;
-    private readonly List<message.calrovik.InstrumentCommonInfo> _instrument_common_info = new List<message.calrovik.InstrumentCommonInfo>();
+    private List<message.calrovik.InstrumentCommonInfo> _instrument_common_info = new List<message.calrovik.InstrumentCommonInfo>();
     private message.common.ErrorDetails _error_details = null;
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -70,7 +70,7 @@ namespace message.commondatabase {
     [global::ProtoBuf.ProtoMember(200, Name = @"instrument_common_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order = 200, IsRequired = false, Name = @"instrument_common_info")]
     public List<message.calrovik.InstrumentCommonInfo> instrument_common_info {
-      get { return this._instrument_common_info; }
+      get { return this._instrument_common_info ?? (this._instrument_common_info = new List<message.calrovik.InstrumentCommonInfo>()); }
     }
 
     /// <summary>

@@ -278,14 +278,14 @@ namespace message.commondatabase
     /// Readonly list created up front so deserialization appends into it and callers never get
     /// null. An empty list writes no tag 200 at all, so on reading empty and absent look the same.
     /// </summary>
-    private readonly List<message.commondatabase.SensorCalBumpResult> _sensor_cal_bump_result = new List<message.commondatabase.SensorCalBumpResult>();
+    private List<message.commondatabase.SensorCalBumpResult> _sensor_cal_bump_result = new List<message.commondatabase.SensorCalBumpResult>();
     [global::ProtoBuf.ProtoMember(200, Name=@"sensor_cal_bump_result", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name="sensor_cal_bump_result")]
     public List<message.commondatabase.SensorCalBumpResult> sensor_cal_bump_result
     {
       // No setter: replace contents through the list itself. protobuf-net fills this existing
       // instance when reading.
-      get { return _sensor_cal_bump_result; }
+      get { return _sensor_cal_bump_result ?? (_sensor_cal_bump_result = new List<message.commondatabase.SensorCalBumpResult>()); }
     }
 
     /// <summary>

@@ -272,12 +272,12 @@ namespace message.commondatabase
         /// reused instance keeps earlier events unless it is cleared first. An empty list writes
         /// nothing under tag 200.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<message.calrovik.InstrumentDatalogEvent> _instrument_datalog_event = new global::System.Collections.Generic.List<message.calrovik.InstrumentDatalogEvent>();
+        private global::System.Collections.Generic.List<message.calrovik.InstrumentDatalogEvent> _instrument_datalog_event = new global::System.Collections.Generic.List<message.calrovik.InstrumentDatalogEvent>();
         [global::ProtoBuf.ProtoMember(200, Name = @"instrument_datalog_event", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DataMember(Name = @"instrument_datalog_event", Order = 200, IsRequired = false)]
         public global::System.Collections.Generic.List<message.calrovik.InstrumentDatalogEvent> instrument_datalog_event
         {
-            get { return _instrument_datalog_event; }
+            get { return _instrument_datalog_event ?? (_instrument_datalog_event = new global::System.Collections.Generic.List<message.calrovik.InstrumentDatalogEvent>()); }
         }
 
         #region Implements Extensible
@@ -394,12 +394,12 @@ namespace message.commondatabase
         /// Results are appended in place. Clear the list before reusing the instance for another
         /// upload.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<InstrumentCalBumpResult> _bumpCalReport = new global::System.Collections.Generic.List<InstrumentCalBumpResult>();
+        private global::System.Collections.Generic.List<InstrumentCalBumpResult> _bumpCalReport = new global::System.Collections.Generic.List<InstrumentCalBumpResult>();
         [global::ProtoBuf.ProtoMember(200, Name=@"bumpCalReport", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DataMember(Name=@"bumpCalReport", Order=200, IsRequired=false)]
         public global::System.Collections.Generic.List<InstrumentCalBumpResult> bumpCalReport
         {
-           get { return _bumpCalReport; }
+           get { return _bumpCalReport ?? (_bumpCalReport = new global::System.Collections.Generic.List<InstrumentCalBumpResult>()); }
         }
 
         #region Implements Extensible

@@ -213,12 +213,12 @@ namespace message.commondatabase
     /// Readonly, pre-created list so it is never null. An empty list writes nothing and reads back
     /// empty.
     /// </summary>
-    private readonly List<message.calrovik.CalBumpRawCount> _raw_count = new List<message.calrovik.CalBumpRawCount>();
+    private List<message.calrovik.CalBumpRawCount> _raw_count = new List<message.calrovik.CalBumpRawCount>();
     [global::ProtoBuf.ProtoMember(200, Name=@"raw_count", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name="raw_count")]
     public List<message.calrovik.CalBumpRawCount> raw_count
     {
-      get { return _raw_count; }
+      get { return _raw_count ?? (_raw_count = new List<message.calrovik.CalBumpRawCount>()); }
     }
 
     /// <summary>

@@ -27,9 +27,9 @@ namespace message.commondatabase {
     private string _organization_name;
 
     private UserInfo.UserExtendInfo _extend_info = null;
-    private readonly List<int> _user_role_ids = new List<int>();
+    private List<int> _user_role_ids = new List<int>();
 
-    private readonly List<string> _user_group_names = new List<string>();
+    private List<string> _user_group_names = new List<string>();
     private global::ProtoBuf.IExtension extensionObject;
 
     public UserInfo() {
@@ -171,7 +171,7 @@ namespace message.commondatabase {
     [global::ProtoBuf.ProtoMember(200, Name = @"user_role_ids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.Runtime.Serialization.DataMember(Order = 200, IsRequired = false, Name = @"user_role_ids")]
     public List<int> user_role_ids {
-      get { return this._user_role_ids; }
+      get { return this._user_role_ids ?? (this._user_role_ids = new List<int>()); }
     }
 
     /// <summary>
@@ -181,7 +181,7 @@ namespace message.commondatabase {
     [global::ProtoBuf.ProtoMember(201, Name = @"user_group_names", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order = 201, IsRequired = false, Name = @"user_group_names")]
     public List<string> user_group_names {
-      get { return this._user_group_names; }
+      get { return this._user_group_names ?? (this._user_group_names = new List<string>()); }
     }
 
     IExtension IExtensible.GetExtensionObject(bool createIfMissing) {

@@ -22,7 +22,7 @@ namespace message.commondatabase
 		/// to this instance. An empty list writes nothing, so a receiver cannot tell an empty
 		/// result from an absent one.
 		/// </summary>
-		private readonly global::System.Collections.Generic.List<EmailTemplate> _email_template = new global::System.Collections.Generic.List<EmailTemplate>();
+		private global::System.Collections.Generic.List<EmailTemplate> _email_template = new global::System.Collections.Generic.List<EmailTemplate>();
 		/// <summary>
 		/// Nullable so that "not sent" differs from a real count of 0. The public property hides
 		/// this and reads 0 in both cases.
@@ -97,7 +97,7 @@ namespace message.commondatabase
 		[global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"email_template")]
 		public global::System.Collections.Generic.List<EmailTemplate> email_template
 		{
-			get { return _email_template; }
+			get { return _email_template ?? (_email_template = new global::System.Collections.Generic.List<EmailTemplate>()); }
 		}
 
 		/// <summary>
@@ -432,7 +432,7 @@ namespace message.commondatabase
 		/// <summary>
 		/// Never null, and filled by adding to it. An empty page sends no entries.
 		/// </summary>
-		private readonly global::System.Collections.Generic.List<ReportTemplate> _report_template = new global::System.Collections.Generic.List<ReportTemplate>();
+		private global::System.Collections.Generic.List<ReportTemplate> _report_template = new global::System.Collections.Generic.List<ReportTemplate>();
 		/// <summary>
 		/// Unset reads 0 through total_count. Test total_countSpecified before treating the count
 		/// as real.
@@ -475,7 +475,7 @@ namespace message.commondatabase
 		[global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"report_template")]
 		public global::System.Collections.Generic.List<ReportTemplate> report_template
 		{
-			get { return _report_template; }
+			get { return _report_template ?? (_report_template = new global::System.Collections.Generic.List<ReportTemplate>()); }
 		}
 
         [global::ProtoBuf.ProtoMember(500, IsRequired = false, Name=@"error_details", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -633,7 +633,7 @@ namespace message.commondatabase
 		/// Read-only list, never null. Items are appended during deserialization, and an empty list
 		/// writes nothing.
 		/// </summary>
-		private readonly global::System.Collections.Generic.List<UpdateCareCenterQuali> _carecenter_lic = new global::System.Collections.Generic.List<UpdateCareCenterQuali>();
+		private global::System.Collections.Generic.List<UpdateCareCenterQuali> _carecenter_lic = new global::System.Collections.Generic.List<UpdateCareCenterQuali>();
 		private ProtoBuf.IExtension extensionObject;
 
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"is_error", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -648,7 +648,7 @@ namespace message.commondatabase
 		[global::System.Runtime.Serialization.DataMember(Order=2, IsRequired=false, Name=@"carecenter_lic")]
 		public global::System.Collections.Generic.List<UpdateCareCenterQuali> carecenter_lic
 		{
-			get { return _carecenter_lic; }
+			get { return _carecenter_lic ?? (_carecenter_lic = new global::System.Collections.Generic.List<UpdateCareCenterQuali>()); }
 		}
 
 		IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -668,7 +668,7 @@ namespace message.commondatabase
 		/// Never null. It stays empty when nothing is added, and an empty list looks the same on
 		/// the wire as an absent one.
 		/// </summary>
-		private readonly global::System.Collections.Generic.List<InstrumentCommonInfo> _fail_instrument = new global::System.Collections.Generic.List<InstrumentCommonInfo>();
+		private global::System.Collections.Generic.List<InstrumentCommonInfo> _fail_instrument = new global::System.Collections.Generic.List<InstrumentCommonInfo>();
 		/// <summary>
 		/// Optional. Null is not serialized, so receivers get null when no details were set.
 		/// </summary>
@@ -687,7 +687,7 @@ namespace message.commondatabase
 		[global::System.Runtime.Serialization.DataMember(Order=2, IsRequired=false, Name=@"fail_instrument")]
 		public global::System.Collections.Generic.List<InstrumentCommonInfo> fail_instrument
 		{
-			get { return _fail_instrument; }
+			get { return _fail_instrument ?? (_fail_instrument = new global::System.Collections.Generic.List<InstrumentCommonInfo>()); }
 		}
 
 		[global::ProtoBuf.ProtoMember(500, IsRequired = false, Name=@"error_details", DataFormat = global::ProtoBuf.DataFormat.Default)]

@@ -87,7 +87,7 @@ namespace message.commondatabase
     /// The list is readonly and has no setter. Callers add to it rather than replace it, and an
     /// empty list writes nothing on the wire.
     /// </summary>
-    private readonly System.Collections.Generic.List<string> _user_account_array = new System.Collections.Generic.List<string>();
+    private System.Collections.Generic.List<string> _user_account_array = new System.Collections.Generic.List<string>();
     /// <summary>
     /// Repeated string fields are written element by element. A null entry in this list cannot be
     /// encoded.
@@ -96,15 +96,15 @@ namespace message.commondatabase
     [global::System.Runtime.Serialization.DataMember(Name=@"user_account_array", Order=200, IsRequired=false)]
     public System.Collections.Generic.List<string> user_account_array
     {
-      get { return _user_account_array; }
+      get { return _user_account_array ?? (_user_account_array = new System.Collections.Generic.List<string>()); }
     }
   
-    private readonly System.Collections.Generic.List<string> _logical_group_array = new System.Collections.Generic.List<string>();
+    private System.Collections.Generic.List<string> _logical_group_array = new System.Collections.Generic.List<string>();
     [global::ProtoBuf.ProtoMember(201, Name=@"logical_group_array", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"logical_group_array", Order=201, IsRequired=false)]
     public System.Collections.Generic.List<string> logical_group_array
     {
-      get { return _logical_group_array; }
+      get { return _logical_group_array ?? (_logical_group_array = new System.Collections.Generic.List<string>()); }
     }
   
     private uint? _group_id;

@@ -256,7 +256,7 @@ namespace message.commondatabase
     /// The list is created once and exposed without a setter, so it is never null. Deserialization
     /// adds into it, and an empty list writes no elements at all.
     /// </summary>
-    private readonly List<Organization> _organization_info_array = new List<Organization>();
+    private List<Organization> _organization_info_array = new List<Organization>();
     private message.common.ErrorDetails _error_details;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name = @"error_code", Order = 1, IsRequired = true)]
@@ -272,7 +272,7 @@ namespace message.commondatabase
     [DataMember(Name = @"organization_info_array", Order = 200, IsRequired = false)]
     public List<Organization> organization_info_array
     {
-      get { return _organization_info_array; }
+      get { return _organization_info_array ?? (_organization_info_array = new List<Organization>()); }
     }
   
     [global::ProtoBuf.ProtoMember(500, IsRequired = false, Name=@"error_details", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -450,7 +450,7 @@ namespace message.commondatabase
     /// The list is never null and has no setter. Callers fill it through Add. An empty list sends
     /// no accounts, with organization_name and is_bind still sent.
     /// </summary>
-    private readonly List<string> _user_account_array = new List<string>();
+    private List<string> _user_account_array = new List<string>();
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"organization_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DataMember(Name = @"organization_name", Order = 1, IsRequired = true)]
     public string organization_name
@@ -473,7 +473,7 @@ namespace message.commondatabase
     [DataMember(Name = @"user_account_array", Order = 200, IsRequired = false)]
     public List<string> user_account_array
     {
-      get { return _user_account_array; }
+      get { return _user_account_array ?? (_user_account_array = new List<string>()); }
     }
   
     private IExtension extensionObject;
@@ -516,7 +516,7 @@ namespace message.commondatabase
     /// The list is never null and has no setter. An empty list sends no serial numbers, and the
     /// single product_type applies to every entry in the batch.
     /// </summary>
-    private readonly List<string> _instrument_sn_array = new List<string>();
+    private List<string> _instrument_sn_array = new List<string>();
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"organization_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DataMember(Name = @"organization_name", Order = 1, IsRequired = true)]
     public string organization_name
@@ -559,7 +559,7 @@ namespace message.commondatabase
     [DataMember(Name = @"instrument_sn_array", Order = 200, IsRequired = false)]
     public List<string> instrument_sn_array
     {
-      get { return _instrument_sn_array; }
+      get { return _instrument_sn_array ?? (_instrument_sn_array = new List<string>()); }
     }
   
     private IExtension extensionObject;

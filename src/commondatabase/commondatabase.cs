@@ -59,11 +59,11 @@ namespace message.commondatabase {
     /// existing instance. Callers fill it with Add. It is never null, and an empty list writes no
     /// elements.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<SensorCalBumpResult> _sensor_cal_bump_result = new global::System.Collections.Generic.List<SensorCalBumpResult>();
+    private global::System.Collections.Generic.List<SensorCalBumpResult> _sensor_cal_bump_result = new global::System.Collections.Generic.List<SensorCalBumpResult>();
     [global::ProtoBuf.ProtoMember(200, Name=@"sensor_cal_bump_result", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"sensor_cal_bump_result", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<SensorCalBumpResult> sensor_cal_bump_result {
-      get { return _sensor_cal_bump_result; }
+      get { return _sensor_cal_bump_result ?? (_sensor_cal_bump_result = new global::System.Collections.Generic.List<SensorCalBumpResult>()); }
     }
   
     /// <summary>
@@ -283,11 +283,11 @@ namespace message.commondatabase {
     /// <summary>
     /// This is a readonly list that is filled by Add or by the deserializer. It is never null.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<ReportInfo> _report_info = new global::System.Collections.Generic.List<ReportInfo>();
+    private global::System.Collections.Generic.List<ReportInfo> _report_info = new global::System.Collections.Generic.List<ReportInfo>();
     [global::ProtoBuf.ProtoMember(200, Name=@"report_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"report_info", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<ReportInfo> report_info {
-      get { return _report_info; }
+      get { return _report_info ?? (_report_info = new global::System.Collections.Generic.List<ReportInfo>()); }
     }
   
     private message.common.ErrorDetails _error_details;
@@ -416,11 +416,11 @@ namespace message.commondatabase {
     /// There is no total_count in this response. The list is the whole result, filled by Add or by
     /// the deserializer.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<SiteInfo> _site_info = new global::System.Collections.Generic.List<SiteInfo>();
+    private global::System.Collections.Generic.List<SiteInfo> _site_info = new global::System.Collections.Generic.List<SiteInfo>();
     [global::ProtoBuf.ProtoMember(200, Name=@"site_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"site_info", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<SiteInfo> site_info {
-      get { return _site_info; }
+      get { return _site_info ?? (_site_info = new global::System.Collections.Generic.List<SiteInfo>()); }
     }
   
     private message.common.ErrorDetails _error_details;
@@ -451,11 +451,11 @@ namespace message.commondatabase {
     /// <summary>
     /// This readonly list is never null. An empty list sends no zone entries.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<ZoneInfo> _zone_info = new global::System.Collections.Generic.List<ZoneInfo>();
+    private global::System.Collections.Generic.List<ZoneInfo> _zone_info = new global::System.Collections.Generic.List<ZoneInfo>();
     [global::ProtoBuf.ProtoMember(200, Name=@"zone_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"zone_info", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<ZoneInfo> zone_info {
-      get { return _zone_info; }
+      get { return _zone_info ?? (_zone_info = new global::System.Collections.Generic.List<ZoneInfo>()); }
     }
   
     private message.common.ErrorDetails _error_details;
@@ -544,11 +544,11 @@ namespace message.commondatabase {
     /// This list holds the same message type as the single-item response, under tag 200 instead of
     /// 100. The two responses are separate contracts, and their tags must not be merged.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo> _instrument_fleetmanagement_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo> _instrument_fleetmanagement_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo>();
     [global::ProtoBuf.ProtoMember(200, Name=@"instrument_fleetmanagement_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"instrument_fleetmanagement_info", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo> instrument_fleetmanagement_info {
-      get { return _instrument_fleetmanagement_info; }
+      get { return _instrument_fleetmanagement_info ?? (_instrument_fleetmanagement_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo>()); }
     }
   
     /// <summary>

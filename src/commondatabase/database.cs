@@ -158,11 +158,11 @@ namespace message.commondatabase
         /// callers reuse the instance by clearing it rather than replacing it. It is never null,
         /// and an empty list writes nothing.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::message.calrovik.InstrumentRecordInfo> _instrument_record_info = new global::System.Collections.Generic.List<global::message.calrovik.InstrumentRecordInfo>();
+        private global::System.Collections.Generic.List<global::message.calrovik.InstrumentRecordInfo> _instrument_record_info = new global::System.Collections.Generic.List<global::message.calrovik.InstrumentRecordInfo>();
         /// <summary>
         /// Same rule: a reused response keeps the old summaries unless the list is cleared first.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<SensorRecordSummary> _sensor_record_summary = new global::System.Collections.Generic.List<SensorRecordSummary>();
+        private global::System.Collections.Generic.List<SensorRecordSummary> _sensor_record_summary = new global::System.Collections.Generic.List<SensorRecordSummary>();
         /// <summary>
         /// Field 500 sits apart from the payload ranges, 1 and 100 to 201, so payload fields can be
         /// added below it without renumbering.
@@ -218,11 +218,11 @@ namespace message.commondatabase
         }
         [global::System.Runtime.Serialization.DataMember(Name = @"instrument_record_info", Order = 200, IsRequired = false)]
         [global::ProtoBuf.ProtoMember(200, Name = @"instrument_record_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<global::message.calrovik.InstrumentRecordInfo> instrument_record_info => _instrument_record_info;
+        public global::System.Collections.Generic.List<global::message.calrovik.InstrumentRecordInfo> instrument_record_info => _instrument_record_info ?? (_instrument_record_info = new global::System.Collections.Generic.List<global::message.calrovik.InstrumentRecordInfo>());
 
         [global::System.Runtime.Serialization.DataMember(Name = @"sensor_record_summary", Order = 201, IsRequired = false)]
         [global::ProtoBuf.ProtoMember(201, Name = @"sensor_record_summary", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<SensorRecordSummary> sensor_record_summary => _sensor_record_summary;
+        public global::System.Collections.Generic.List<SensorRecordSummary> sensor_record_summary => _sensor_record_summary ?? (_sensor_record_summary = new global::System.Collections.Generic.List<SensorRecordSummary>());
 
         [global::ProtoBuf.ProtoMember(500, IsRequired = false, Name = @"error_details", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Name = @"error_details", Order = 500, IsRequired = false)]
@@ -255,7 +255,7 @@ namespace message.commondatabase
         /// Repeated unsigned varints. Element order is kept as sent, duplicates are kept, and an
         /// empty list writes nothing.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<uint> _group_id = new global::System.Collections.Generic.List<uint>();
+        private global::System.Collections.Generic.List<uint> _group_id = new global::System.Collections.Generic.List<uint>();
         private global::message.common.ErrorDetails _error_details = null;
         private global::ProtoBuf.IExtension extensionObject;
 
@@ -304,7 +304,7 @@ namespace message.commondatabase
 
         [global::System.Runtime.Serialization.DataMember(Name = @"group_id", Order = 200, IsRequired = false)]
         [global::ProtoBuf.ProtoMember(200, Name = @"group_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::System.Collections.Generic.List<uint> group_id => _group_id;
+        public global::System.Collections.Generic.List<uint> group_id => _group_id ?? (_group_id = new global::System.Collections.Generic.List<uint>());
 
         [global::ProtoBuf.ProtoMember(500, IsRequired = false, Name = @"error_details", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Name = @"error_details", Order = 500, IsRequired = false)]
@@ -336,13 +336,13 @@ namespace message.commondatabase
         /// All list fields here are readonly and append on deserialization. Clear them before
         /// reusing an instance for another page, or entries will pile up.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<UserInfo> _user_info = new global::System.Collections.Generic.List<UserInfo>();
-        private readonly global::System.Collections.Generic.List<GetUserInfoListResponse.UserBasicInfo> _user_basic_info = new global::System.Collections.Generic.List<GetUserInfoListResponse.UserBasicInfo>();
-        private readonly global::System.Collections.Generic.List<uint> _all_role_ids = new global::System.Collections.Generic.List<uint>();
+        private global::System.Collections.Generic.List<UserInfo> _user_info = new global::System.Collections.Generic.List<UserInfo>();
+        private global::System.Collections.Generic.List<GetUserInfoListResponse.UserBasicInfo> _user_basic_info = new global::System.Collections.Generic.List<GetUserInfoListResponse.UserBasicInfo>();
+        private global::System.Collections.Generic.List<uint> _all_role_ids = new global::System.Collections.Generic.List<uint>();
         /// <summary>
         /// Strings are kept in order. Duplicates and empty strings are preserved.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<string> _all_logical_groups = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _all_logical_groups = new global::System.Collections.Generic.List<string>();
         private global::message.common.ErrorDetails _error_details = null;
         private global::ProtoBuf.IExtension extensionObject;
 
@@ -405,19 +405,19 @@ namespace message.commondatabase
 
         [global::System.Runtime.Serialization.DataMember(Name = @"user_info", Order = 200, IsRequired = false)]
         [global::ProtoBuf.ProtoMember(200, Name = @"user_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<UserInfo> user_info => _user_info;
+        public global::System.Collections.Generic.List<UserInfo> user_info => _user_info ?? (_user_info = new global::System.Collections.Generic.List<UserInfo>());
 
         [global::System.Runtime.Serialization.DataMember(Name = @"user_basic_info", Order = 201, IsRequired = false)]
         [global::ProtoBuf.ProtoMember(201, Name = @"user_basic_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public global::System.Collections.Generic.List<GetUserInfoListResponse.UserBasicInfo> user_basic_info => _user_basic_info;
+        public global::System.Collections.Generic.List<GetUserInfoListResponse.UserBasicInfo> user_basic_info => _user_basic_info ?? (_user_basic_info = new global::System.Collections.Generic.List<GetUserInfoListResponse.UserBasicInfo>());
 
         [global::System.Runtime.Serialization.DataMember(Name = @"all_role_ids", Order = 202, IsRequired = false)]
         [global::ProtoBuf.ProtoMember(202, Name = @"all_role_ids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public global::System.Collections.Generic.List<uint> all_role_ids => _all_role_ids;
+        public global::System.Collections.Generic.List<uint> all_role_ids => _all_role_ids ?? (_all_role_ids = new global::System.Collections.Generic.List<uint>());
 
         [global::ProtoBuf.ProtoMember(203, Name = @"all_logical_groups", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Name = @"all_logical_groups", Order = 203, IsRequired = false)]
-        public global::System.Collections.Generic.List<string> all_logical_groups => _all_logical_groups;
+        public global::System.Collections.Generic.List<string> all_logical_groups => _all_logical_groups ?? (_all_logical_groups = new global::System.Collections.Generic.List<string>());
 
         [global::ProtoBuf.ProtoMember(500, IsRequired = false, Name = @"error_details", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Name = @"error_details", Order = 500, IsRequired = false)]

@@ -154,12 +154,12 @@ namespace message.communication
 	/// The list is readonly and has no setter. Deserializers add items into this instance, and
 	/// callers must fill it in place. It is never null, and an empty list writes nothing.
 	/// </summary>
-	private readonly global::System.Collections.Generic.List<messagePost> _message_post_vec = new global::System.Collections.Generic.List<messagePost>();
+	private global::System.Collections.Generic.List<messagePost> _message_post_vec = new global::System.Collections.Generic.List<messagePost>();
 	[global::ProtoBuf.ProtoMember(100, Name=@"message_post_vec", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	[global::System.Runtime.Serialization.DataMember(Order=100, Name=@"message_post_vec")]
 	public global::System.Collections.Generic.List<messagePost> message_post_vec
 	{
-	    get { return _message_post_vec; }
+	    get { return _message_post_vec ?? (_message_post_vec = new global::System.Collections.Generic.List<messagePost>()); }
 	}
   
 	private global::ProtoBuf.IExtension extensionObject;

@@ -19,7 +19,7 @@ namespace message.communication
         /// <summary>
         /// Readonly and never null; an empty list writes nothing for tag 100.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<GetTcpInfo> _get_tcpinfo = new global::System.Collections.Generic.List<GetTcpInfo>();
+        private global::System.Collections.Generic.List<GetTcpInfo> _get_tcpinfo = new global::System.Collections.Generic.List<GetTcpInfo>();
         private global::ProtoBuf.IExtension extensionObject;
 
         public GetTcpInfoResponse() { }
@@ -77,7 +77,7 @@ namespace message.communication
         [global::System.Runtime.Serialization.DataMember(Order = 100, IsRequired = false, Name = @"get_tcpinfo")]
         public global::System.Collections.Generic.List<GetTcpInfo> get_tcpinfo
         {
-            get { return _get_tcpinfo; }
+            get { return _get_tcpinfo ?? (_get_tcpinfo = new global::System.Collections.Generic.List<GetTcpInfo>()); }
         }
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -42,7 +42,7 @@ namespace message.communication {
         /// The list is readonly and created up front, so it is never null. Readers append to it,
         /// and an empty list writes nothing.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<RTUINFO> _rtu_info = new global::System.Collections.Generic.List<RTUINFO>();
+        private global::System.Collections.Generic.List<RTUINFO> _rtu_info = new global::System.Collections.Generic.List<RTUINFO>();
         /// <summary>
         /// Field 200 is kept well apart from the scalar fields 1 to 9 so more scalars can be added
         /// without a clash.
@@ -51,7 +51,7 @@ namespace message.communication {
         [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"rtu_info")]
         public global::System.Collections.Generic.List<RTUINFO> rtu_info
         {
-            get { return _rtu_info; }
+            get { return _rtu_info ?? (_rtu_info = new global::System.Collections.Generic.List<RTUINFO>()); }
         }
   
         /// <summary>

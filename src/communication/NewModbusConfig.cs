@@ -8,23 +8,23 @@ namespace message.communication {
         /// Fields 200 and 201 are both lists that start out empty. Each entry in rtu_info names its
         /// setting by RTUSettingKey, and this class does not check that the key exists.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<RTUSetting> _rtu_setting = new global::System.Collections.Generic.List<RTUSetting>();
+        private global::System.Collections.Generic.List<RTUSetting> _rtu_setting = new global::System.Collections.Generic.List<RTUSetting>();
         [global::ProtoBuf.ProtoMember(200, Name=@"rtu_setting", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"rtu_setting")]
         public global::System.Collections.Generic.List<RTUSetting> rtu_setting
         {
-            get { return _rtu_setting; }
+            get { return _rtu_setting ?? (_rtu_setting = new global::System.Collections.Generic.List<RTUSetting>()); }
         }
 
         /// <summary>
         /// The list is never null, and deserializing adds to what is already in it.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<NEWRTUINFO> _rtu_info = new global::System.Collections.Generic.List<NEWRTUINFO>();
+        private global::System.Collections.Generic.List<NEWRTUINFO> _rtu_info = new global::System.Collections.Generic.List<NEWRTUINFO>();
         [global::ProtoBuf.ProtoMember(201, Name=@"rtu_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Order=201, IsRequired=false, Name=@"rtu_info")]
         public global::System.Collections.Generic.List<NEWRTUINFO> rtu_info
         {
-            get { return _rtu_info; }
+            get { return _rtu_info ?? (_rtu_info = new global::System.Collections.Generic.List<NEWRTUINFO>()); }
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace message.communication
     /// The list is readonly and has no setter, so both serializers fill this same instance; callers
     /// add to it and never replace it.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<ChannelUnit> _tcp_unit = new global::System.Collections.Generic.List<ChannelUnit>();
+    private global::System.Collections.Generic.List<ChannelUnit> _tcp_unit = new global::System.Collections.Generic.List<ChannelUnit>();
     /// <summary>
     /// Repeated field with no IsRequired, so an empty list writes nothing and reads back as empty,
     /// never null.
@@ -30,7 +30,7 @@ namespace message.communication
     [global::System.Runtime.Serialization.DataMember(Order=100, IsRequired=false, Name="tcp_unit")]
     public global::System.Collections.Generic.List<ChannelUnit> tcp_unit
     {
-      get { return _tcp_unit; }
+      get { return _tcp_unit ?? (_tcp_unit = new global::System.Collections.Generic.List<ChannelUnit>()); }
     }
   
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = "enable_client", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -73,12 +73,12 @@ namespace message.communication
     /// Same rule as tcp_unit: filled in place, and tag 200 keeps serial channel units apart from
     /// the TCP ones at 100.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<ChannelUnit> _serial_unit = new global::System.Collections.Generic.List<ChannelUnit>();
+    private global::System.Collections.Generic.List<ChannelUnit> _serial_unit = new global::System.Collections.Generic.List<ChannelUnit>();
     [global::ProtoBuf.ProtoMember(200, Name = "serial_unit", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name="serial_unit")]
     public global::System.Collections.Generic.List<ChannelUnit> serial_unit
     {
-      get { return _serial_unit; }
+      get { return _serial_unit ?? (_serial_unit = new global::System.Collections.Generic.List<ChannelUnit>()); }
     }
   
     [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name = "enable_com", DataFormat = global::ProtoBuf.DataFormat.Default)]

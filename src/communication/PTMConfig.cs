@@ -178,10 +178,10 @@ namespace message.communication
         /// The list is created once and has no setter. Deserializing adds items to this instance,
         /// so reading into an object that already holds items keeps the old ones.
         /// </summary>
-        private readonly List<ChannelUnit> _channel_unit = new List<ChannelUnit>();
+        private List<ChannelUnit> _channel_unit = new List<ChannelUnit>();
         [DataMember(Name = "channel_unit", Order = 200, IsRequired = false)]
         [ProtoMember(200, Name = @"channel_unit", DataFormat = DataFormat.Default)]
-        public List<ChannelUnit> channel_unit { get { return _channel_unit; } }
+        public List<ChannelUnit> channel_unit { get { return _channel_unit ?? (_channel_unit = new List<ChannelUnit>()); } }
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
             => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }

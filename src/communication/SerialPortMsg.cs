@@ -15,7 +15,7 @@ namespace message.communication {
     /// Created with the object and never replaced, so callers add ports to it instead of assigning
     /// a new list.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<SerialPort> _serial_port_array = new global::System.Collections.Generic.List<SerialPort>();
+    private global::System.Collections.Generic.List<SerialPort> _serial_port_array = new global::System.Collections.Generic.List<SerialPort>();
 
     public SerialPortMsg() {}
 
@@ -23,7 +23,7 @@ namespace message.communication {
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"serial_port_array")]
     public global::System.Collections.Generic.List<SerialPort> serial_port_array
     {
-      get { return _serial_port_array; }
+      get { return _serial_port_array ?? (_serial_port_array = new global::System.Collections.Generic.List<SerialPort>()); }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -18,7 +18,7 @@ namespace message.communication {
     /// Readonly and created up front, so callers add to it and never see null. An empty list writes
     /// no tag 100 entries.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<string> _broadcast_message = new global::System.Collections.Generic.List<string>();
+    private global::System.Collections.Generic.List<string> _broadcast_message = new global::System.Collections.Generic.List<string>();
 
     public SetBroadcastMessage() {}
 
@@ -45,7 +45,7 @@ namespace message.communication {
     [global::System.Runtime.Serialization.DataMember(Order=100, IsRequired=false, Name=@"broadcast_message")]
     public global::System.Collections.Generic.List<string> broadcast_message
     {
-      get { return _broadcast_message; }
+      get { return _broadcast_message ?? (_broadcast_message = new global::System.Collections.Generic.List<string>()); }
     }
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -38,12 +38,12 @@
 				/// Each rule is a nested message; a null entry added to this list cannot be
 				/// serialized.
 				/// </summary>
-				private readonly global::System.Collections.Generic.List<SystemAlarmRule> _systemalarm_rule_array = new global::System.Collections.Generic.List<SystemAlarmRule>();
+				private global::System.Collections.Generic.List<SystemAlarmRule> _systemalarm_rule_array = new global::System.Collections.Generic.List<SystemAlarmRule>();
 				[global::System.Runtime.Serialization.DataMember(Name=@"systemalarm_rule_array", Order=200, IsRequired=false)]
 				[global::ProtoBuf.ProtoMember(200, Name=@"systemalarm_rule_array", DataFormat = global::ProtoBuf.DataFormat.Default)]
 				public global::System.Collections.Generic.List<SystemAlarmRule> systemalarm_rule_array
 				{
-					get { return _systemalarm_rule_array; }
+					get { return _systemalarm_rule_array ?? (_systemalarm_rule_array = new global::System.Collections.Generic.List<SystemAlarmRule>()); }
 				}
 			
 				private global::ProtoBuf.IExtension extensionObject;

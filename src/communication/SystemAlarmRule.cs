@@ -71,7 +71,7 @@
 				/// The lists are readonly and have no setter; deserialization appends into the
 				/// existing list, and callers fill them with Add rather than assignment.
 				/// </summary>
-				private readonly global::System.Collections.Generic.List<int> _instrument_alarm_array = new global::System.Collections.Generic.List<int>();
+				private global::System.Collections.Generic.List<int> _instrument_alarm_array = new global::System.Collections.Generic.List<int>();
 				/// <summary>
 				/// Repeated fields are optional by nature, so an empty list is sent as no entries
 				/// and arrives as an empty list, never null.
@@ -80,35 +80,35 @@
 				[global::System.Runtime.Serialization.DataMember(Name=@"instrument_alarm_array", Order=200, IsRequired=false)]
 				public global::System.Collections.Generic.List<int> instrument_alarm_array
 				{
-					get { return _instrument_alarm_array; }
+					get { return _instrument_alarm_array ?? (_instrument_alarm_array = new global::System.Collections.Generic.List<int>()); }
 				}
 			
-				private readonly global::System.Collections.Generic.List<int> _app_alarm_array = new global::System.Collections.Generic.List<int>();
+				private global::System.Collections.Generic.List<int> _app_alarm_array = new global::System.Collections.Generic.List<int>();
 				[global::ProtoBuf.ProtoMember(201, Name=@"app_alarm_array", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 				[global::System.Runtime.Serialization.DataMember(Name=@"app_alarm_array", Order=201, IsRequired=false)]
 				public global::System.Collections.Generic.List<int> app_alarm_array
 				{
-					get { return _app_alarm_array; }
+					get { return _app_alarm_array ?? (_app_alarm_array = new global::System.Collections.Generic.List<int>()); }
 				}
 			
 				/// <summary>
 				/// The v1 and v2 sensor lists are distinct tags, so values placed in one are never
 				/// read from the other.
 				/// </summary>
-				private readonly global::System.Collections.Generic.List<int> _sensor_alarm_v1_array = new global::System.Collections.Generic.List<int>();
+				private global::System.Collections.Generic.List<int> _sensor_alarm_v1_array = new global::System.Collections.Generic.List<int>();
 				[global::ProtoBuf.ProtoMember(202, Name=@"sensor_alarm_v1_array", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 				[global::System.Runtime.Serialization.DataMember(Name=@"sensor_alarm_v1_array", Order=202, IsRequired=false)]
 				public global::System.Collections.Generic.List<int> sensor_alarm_v1_array
 				{
-					get { return _sensor_alarm_v1_array; }
+					get { return _sensor_alarm_v1_array ?? (_sensor_alarm_v1_array = new global::System.Collections.Generic.List<int>()); }
 				}
 			
-				private readonly global::System.Collections.Generic.List<int> _sensor_alarm_v2_array = new global::System.Collections.Generic.List<int>();
+				private global::System.Collections.Generic.List<int> _sensor_alarm_v2_array = new global::System.Collections.Generic.List<int>();
 				[global::ProtoBuf.ProtoMember(203, Name=@"sensor_alarm_v2_array", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 				[global::System.Runtime.Serialization.DataMember(Name=@"sensor_alarm_v2_array", Order=203, IsRequired=false)]
 				public global::System.Collections.Generic.List<int> sensor_alarm_v2_array
 				{
-					get { return _sensor_alarm_v2_array; }
+					get { return _sensor_alarm_v2_array ?? (_sensor_alarm_v2_array = new global::System.Collections.Generic.List<int>()); }
 				}
 			
 				private global::ProtoBuf.IExtension extensionObject;

@@ -121,12 +121,12 @@ namespace message.dockstation
 	/// Repeated ints without packing, each written as its own tag-200 entry. The list is readonly
 	/// and never null; fill it in place. Duplicates are kept as given.
 	/// </summary>
-	private readonly global::System.Collections.Generic.List<int> _downloadDataTypes = new global::System.Collections.Generic.List<int>();
+	private global::System.Collections.Generic.List<int> _downloadDataTypes = new global::System.Collections.Generic.List<int>();
 	[global::ProtoBuf.ProtoMember(200, Name=@"downloadDataTypes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	[global::System.Runtime.Serialization.DataMember(Order=200, Name=@"downloadDataTypes")]
 	public global::System.Collections.Generic.List<int> downloadDataTypes
 	{
-	    get { return _downloadDataTypes; }
+	    get { return _downloadDataTypes ?? (_downloadDataTypes = new global::System.Collections.Generic.List<int>()); }
 	}
 	private global::ProtoBuf.IExtension extensionObject;
 	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

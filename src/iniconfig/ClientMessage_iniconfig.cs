@@ -60,12 +60,12 @@ namespace message.iniconfig
 	/// Readonly list filled in place, both by callers and during deserialization. Duplicate keys
 	/// are not rejected here, and an empty list writes nothing.
 	/// </summary>
-	private readonly global::System.Collections.Generic.List<SectionItem> _section_item = new global::System.Collections.Generic.List<SectionItem>();
+	private global::System.Collections.Generic.List<SectionItem> _section_item = new global::System.Collections.Generic.List<SectionItem>();
 	[global::ProtoBuf.ProtoMember(100, Name=@"section_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	[global::System.Runtime.Serialization.DataMember(Order=100, Name=@"section_item")]
 	public global::System.Collections.Generic.List<SectionItem> section_item
 	{
-	    get { return _section_item; }
+	    get { return _section_item ?? (_section_item = new global::System.Collections.Generic.List<SectionItem>()); }
 	}
 	private global::ProtoBuf.IExtension extensionObject;
 	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -86,12 +86,12 @@ namespace message.iniconfig
 	/// <summary>
 	/// Readonly and never null. Duplicate section names are kept as separate entries.
 	/// </summary>
-	private readonly global::System.Collections.Generic.List<Section> _section = new global::System.Collections.Generic.List<Section>();
+	private global::System.Collections.Generic.List<Section> _section = new global::System.Collections.Generic.List<Section>();
 	[global::ProtoBuf.ProtoMember(100, Name=@"section", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	[global::System.Runtime.Serialization.DataMember(Order=100, Name=@"section")]
 	public global::System.Collections.Generic.List<Section> section
 	{
-	    get { return _section; }
+	    get { return _section ?? (_section = new global::System.Collections.Generic.List<Section>()); }
 	}
 	private global::ProtoBuf.IExtension extensionObject;
 	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -19,7 +19,7 @@ namespace message.personalsafetyecosystem {
     private uint? _product_id;
     private bool? _is_orderby_time_desc;
     private bool? _is_require_summary;
-    private readonly global::System.Collections.Generic.List<int> _sensor_id = new global::System.Collections.Generic.List<int>();
+    private global::System.Collections.Generic.List<int> _sensor_id = new global::System.Collections.Generic.List<int>();
     private global::ProtoBuf.IExtension extensionObject;
 
     public GetPSEGroupReport() {}
@@ -147,7 +147,7 @@ namespace message.personalsafetyecosystem {
     [global::System.Runtime.Serialization.DataMember(Order=200, Name=@"sensor_id")]
     public global::System.Collections.Generic.List<int> sensor_id
     {
-      get { return _sensor_id; }
+      get { return _sensor_id ?? (_sensor_id = new global::System.Collections.Generic.List<int>()); }
     }
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -53,7 +53,7 @@ namespace message.personalsafetyecosystem
       set { _gmt_stop_time = value; }
     }
 
-    private readonly global::System.Collections.Generic.List<int> _sensor_id = new global::System.Collections.Generic.List<int>();
+    private global::System.Collections.Generic.List<int> _sensor_id = new global::System.Collections.Generic.List<int>();
     /// <summary>
     /// Tag 200 is a repeated field with no setter. The deserializer adds to the list it finds, so a
     /// reused instance keeps the ids it already held. An empty list writes nothing to the wire.
@@ -62,7 +62,7 @@ namespace message.personalsafetyecosystem
     [DataMember(Name=@"sensor_id", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<int> sensor_id
     {
-      get { return _sensor_id; }
+      get { return _sensor_id ?? (_sensor_id = new global::System.Collections.Generic.List<int>()); }
     }
 
     private int _start_index;

@@ -53,7 +53,7 @@ namespace message.personalsafetyecosystem
       set { _gmt_stop_time = value; }
     }
 
-    private readonly global::System.Collections.Generic.List<int> _sensor_id = new global::System.Collections.Generic.List<int>();
+    private global::System.Collections.Generic.List<int> _sensor_id = new global::System.Collections.Generic.List<int>();
     /// <summary>
     /// Repeated fixed32 with no setter. Callers add to the list in place, and deserializing into a
     /// reused instance appends to what is already there.
@@ -62,7 +62,7 @@ namespace message.personalsafetyecosystem
     [DataMember(Name=@"sensor_id", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<int> sensor_id
     {
-      get { return _sensor_id; }
+      get { return _sensor_id ?? (_sensor_id = new global::System.Collections.Generic.List<int>()); }
     }
 
     private int _start_index;

@@ -80,7 +80,7 @@ namespace message.personalsafetyecosystem
       set { _error_code = value; }
     }
 
-    private readonly global::System.Collections.Generic.List<PSEIndividualVSSystemSensorData> _sensor_data = new global::System.Collections.Generic.List<PSEIndividualVSSystemSensorData>();
+    private global::System.Collections.Generic.List<PSEIndividualVSSystemSensorData> _sensor_data = new global::System.Collections.Generic.List<PSEIndividualVSSystemSensorData>();
     /// <summary>
     /// Tag 200 repeats one item per sensor entry. The list has no setter, so deserializing into a
     /// reused response appends to the entries it already has.
@@ -89,7 +89,7 @@ namespace message.personalsafetyecosystem
     [DataMember(Name=@"sensor_data", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<PSEIndividualVSSystemSensorData> sensor_data
     {
-      get { return _sensor_data; }
+      get { return _sensor_data ?? (_sensor_data = new global::System.Collections.Generic.List<PSEIndividualVSSystemSensorData>()); }
     }
 
     private uint? _total_count_individual;
@@ -151,7 +151,7 @@ namespace message.personalsafetyecosystem
       set { _pse_user_info = value; }
     }
 
-    private readonly global::System.Collections.Generic.List<PSESensorRecordSummary> _individual_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>();
+    private global::System.Collections.Generic.List<PSESensorRecordSummary> _individual_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>();
     /// <summary>
     /// Tags 201 and 202 keep the individual and system summaries in separate lists. A list that is
     /// empty writes nothing.
@@ -160,15 +160,15 @@ namespace message.personalsafetyecosystem
     [DataMember(Name=@"individual_summary", Order=201, IsRequired=false)]
     public global::System.Collections.Generic.List<PSESensorRecordSummary> individual_summary
     {
-      get { return _individual_summary; }
+      get { return _individual_summary ?? (_individual_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>()); }
     }
 
-    private readonly global::System.Collections.Generic.List<PSESensorRecordSummary> _system_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>();
+    private global::System.Collections.Generic.List<PSESensorRecordSummary> _system_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>();
     [global::ProtoBuf.ProtoMember(202, Name=@"system_summary", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DataMember(Name=@"system_summary", Order=202, IsRequired=false)]
     public global::System.Collections.Generic.List<PSESensorRecordSummary> system_summary
     {
-      get { return _system_summary; }
+      get { return _system_summary ?? (_system_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;

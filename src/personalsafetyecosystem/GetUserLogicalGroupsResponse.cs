@@ -29,13 +29,13 @@ namespace message.personalsafetyecosystem
         /// <summary>
         /// Read-only list; deserialization appends into it, so the reference itself never changes.
         /// </summary>
-        private readonly List<UserLogicalGroup> _user_logical_group = new List<UserLogicalGroup>();
+        private List<UserLogicalGroup> _user_logical_group = new List<UserLogicalGroup>();
         [ProtoMember(200, DataFormat = DataFormat.Default,Name=@"user_logical_group")]
         [DataMember(Name = @"user_logical_group", Order = 200, IsRequired = false)]
 
         public List<UserLogicalGroup> user_logical_group
         {
-            get { return _user_logical_group; }
+            get { return _user_logical_group ?? (_user_logical_group = new List<UserLogicalGroup>()); }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

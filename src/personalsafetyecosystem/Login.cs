@@ -381,12 +381,12 @@ namespace message.personalsafetyecosystem
     /// The list is readonly and is never null. Deserialization and callers add items to this same
     /// instance, and there is no setter to replace it. It is empty when the field is missing.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<Legaldisclaimer> _user_legaldisclaimer = new global::System.Collections.Generic.List<Legaldisclaimer>();
+    private global::System.Collections.Generic.List<Legaldisclaimer> _user_legaldisclaimer = new global::System.Collections.Generic.List<Legaldisclaimer>();
     [global::System.Runtime.Serialization.DataMember(Name=@"user_legaldisclaimer", Order=100, IsRequired=false)]
     [global::ProtoBuf.ProtoMember(100, Name=@"user_legaldisclaimer", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Legaldisclaimer> user_legaldisclaimer
     {
-      get { return _user_legaldisclaimer; }
+      get { return _user_legaldisclaimer ?? (_user_legaldisclaimer = new global::System.Collections.Generic.List<Legaldisclaimer>()); }
     }
   
     private global::ProtoBuf.IExtension extensionObject;
@@ -613,12 +613,12 @@ namespace message.personalsafetyecosystem
     /// The list is readonly and always present, and it is empty when no instruments are sent. Fill
     /// it with Add, since it has no setter.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo> _instrument_common_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo> _instrument_common_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo>();
     [global::System.Runtime.Serialization.DataMember(Name=@"instrument_common_info", Order=100, IsRequired=false)]
     [global::ProtoBuf.ProtoMember(100, Name=@"instrument_common_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo> instrument_common_info
     {
-      get { return _instrument_common_info; }
+      get { return _instrument_common_info ?? (_instrument_common_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -668,12 +668,12 @@ namespace message.personalsafetyecosystem
     /// The list is readonly and always present, and it is empty when no bound instruments are sent.
     /// Fill it with Add, since it has no setter.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo> _instrument_bind_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo> _instrument_bind_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo>();
     [global::System.Runtime.Serialization.DataMember(Name=@"instrument_bind_info", Order=100, IsRequired=false)]
     [global::ProtoBuf.ProtoMember(100, Name=@"instrument_bind_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo> instrument_bind_info
     {
-      get { return _instrument_bind_info; }
+      get { return _instrument_bind_info ?? (_instrument_bind_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentCommonInfo>()); }
     }
   
     private global::ProtoBuf.IExtension extensionObject;

@@ -114,11 +114,11 @@ namespace message.personalsafetyecosystem {
       set { _battery_percent = value; }
     }
 
-    private readonly global::System.Collections.Generic.List<int> _reserve_list = new global::System.Collections.Generic.List<int>();
+    private global::System.Collections.Generic.List<int> _reserve_list = new global::System.Collections.Generic.List<int>();
     [global::ProtoBuf.ProtoMember(100, Name = @"reserve_list", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.Runtime.Serialization.DataMember(Name = @"reserve_list", Order = 100, IsRequired = false)]
     public global::System.Collections.Generic.List<int> reserve_list {
-      get { return _reserve_list; }
+      get { return _reserve_list ?? (_reserve_list = new global::System.Collections.Generic.List<int>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -145,11 +145,11 @@ namespace message.personalsafetyecosystem {
       set { _error_code = value; }
     }
 
-    private readonly global::System.Collections.Generic.List<int> _reserve_list = new global::System.Collections.Generic.List<int>();
+    private global::System.Collections.Generic.List<int> _reserve_list = new global::System.Collections.Generic.List<int>();
     [global::ProtoBuf.ProtoMember(100, Name = @"reserve_list", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.Runtime.Serialization.DataMember(Name = @"reserve_list", Order = 100, IsRequired = false)]
     public global::System.Collections.Generic.List<int> reserve_list {
-      get { return _reserve_list; }
+      get { return _reserve_list ?? (_reserve_list = new global::System.Collections.Generic.List<int>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;

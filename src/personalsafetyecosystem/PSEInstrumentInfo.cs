@@ -136,7 +136,7 @@ namespace message.personalsafetyecosystem {
     /// absent, so check total_countSpecified before relying on it.
     /// </summary>
     private uint? _total_count;
-    private readonly global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo> _instrument_fleetmanagement_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo> _instrument_fleetmanagement_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo>();
     private global::ProtoBuf.IExtension extensionObject;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [System.Runtime.Serialization.DataMember(Name=@"error_code", Order=1, IsRequired=true)]
@@ -165,7 +165,7 @@ namespace message.personalsafetyecosystem {
     [global::ProtoBuf.ProtoMember(200, Name=@"instrument_fleetmanagement_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [System.Runtime.Serialization.DataMember(Name=@"instrument_fleetmanagement_info", Order=200, IsRequired=false)]
     public List<message.calrovik.InstrumentFleetManagementInfo> instrument_fleetmanagement_info {
-      get { return _instrument_fleetmanagement_info; }
+      get { return _instrument_fleetmanagement_info ?? (_instrument_fleetmanagement_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentFleetManagementInfo>()); }
     }
     #region IExtensible
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

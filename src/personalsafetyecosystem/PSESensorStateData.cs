@@ -154,19 +154,19 @@ namespace message.personalsafetyecosystem
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMember(Name = @"sensor_data", Order = 200, IsRequired = false)]
 		[ProtoMember(200, Name = @"sensor_data", DataFormat = DataFormat.Default)]
-		public List<PSEIndividualVSGroupSensorData> sensor_data { get; } = new List<PSEIndividualVSGroupSensorData>();
+		public List<PSEIndividualVSGroupSensorData> sensor_data { get => field ??= new List<PSEIndividualVSGroupSensorData>(); }
 		/// <summary>
 		/// Calculated from Individual.sensor_data
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMember(Name = @"individual_summary", Order = 201, IsRequired = false)]
 		[ProtoMember(201, Name = @"individual_summary", DataFormat = DataFormat.Default)]
-		public List<PSESensorRecordSummary> individual_summary { get; } = new List<PSESensorRecordSummary>();
+		public List<PSESensorRecordSummary> individual_summary { get => field ??= new List<PSESensorRecordSummary>(); }
 		/// <summary>
 		/// Calculated from Group.sensor_data
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMember(Name = @"group_summary", Order = 202, IsRequired = false)]
 		[ProtoMember(202, Name = @"group_summary", DataFormat = DataFormat.Default)]
-		public List<PSESensorRecordSummary> group_summary { get; } = new List<PSESensorRecordSummary>();
+		public List<PSESensorRecordSummary> group_summary { get => field ??= new List<PSESensorRecordSummary>(); }
 
 
 		/// <summary>
@@ -325,7 +325,7 @@ namespace message.personalsafetyecosystem
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMember(Name = @"sensor_id", Order = 200, IsRequired = false)]
 		[ProtoMember(200, Name = @"sensor_id", DataFormat = DataFormat.TwosComplement)]
-		public List<int> sensor_id { get; } = new List<int>();
+		public List<int> sensor_id { get => field ??= new List<int>(); }
 
 
 		/// <summary>
@@ -453,19 +453,19 @@ namespace message.personalsafetyecosystem
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMember(Name = @"sensor_data", Order = 200, IsRequired = false)]
 		[ProtoMember(200, Name = @"sensor_data", DataFormat = DataFormat.Default)]
-		public List<PSEGroupVSSystemSensorData> sensor_data { get; } = new List<PSEGroupVSSystemSensorData>();
+		public List<PSEGroupVSSystemSensorData> sensor_data { get => field ??= new List<PSEGroupVSSystemSensorData>(); }
 		/// <summary>
 		/// Calculated from Group.sensor_data
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMember(Name = @"group_summary", Order = 201, IsRequired = false)]
 		[ProtoMember(201, Name = @"group_summary", DataFormat = DataFormat.Default)]
-		public List<PSESensorRecordSummary> group_summary { get; } = new List<PSESensorRecordSummary>();
+		public List<PSESensorRecordSummary> group_summary { get => field ??= new List<PSESensorRecordSummary>(); }
 		/// <summary>
 		/// Calculated from System.sensor_data
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMember(Name = @"system_summary", Order = 202, IsRequired = false)]
 		[ProtoMember(202, Name = @"system_summary", DataFormat = DataFormat.Default)]
-		public List<PSESensorRecordSummary> system_summary { get; } = new List<PSESensorRecordSummary>();
+		public List<PSESensorRecordSummary> system_summary { get => field ??= new List<PSESensorRecordSummary>(); }
 
 
 		/// <summary>

@@ -18,7 +18,7 @@ namespace message.personalsafetyecosystem {
     /// Nullable backing so the message can tell "not sent" apart from an explicit zero count.
     /// </summary>
     private uint? _total_count;
-    private readonly global::System.Collections.Generic.List<PSEUseLog> _pse_use_log = new global::System.Collections.Generic.List<PSEUseLog>();
+    private global::System.Collections.Generic.List<PSEUseLog> _pse_use_log = new global::System.Collections.Generic.List<PSEUseLog>();
     private global::ProtoBuf.IExtension extensionObject;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [System.Runtime.Serialization.DataMember(Name=@"error_code", Order=1, IsRequired=true)]
@@ -55,7 +55,7 @@ namespace message.personalsafetyecosystem {
     [global::ProtoBuf.ProtoMember(200, Name=@"pse_use_log", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [System.Runtime.Serialization.DataMember(Name=@"pse_use_log", Order=200, IsRequired=false)]
     public List<PSEUseLog> pse_use_log {
-      get { return _pse_use_log; }
+      get { return _pse_use_log ?? (_pse_use_log = new global::System.Collections.Generic.List<PSEUseLog>()); }
     }
     #region IExtensible
     /// <summary>

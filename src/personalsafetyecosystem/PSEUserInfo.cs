@@ -115,7 +115,7 @@ namespace message.personalsafetyecosystem {
     /// A read-only list reference, so every matching phone is appended; zero matches give an empty
     /// list, never null.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<Smartphone> _smartphone_info = new global::System.Collections.Generic.List<Smartphone>();
+    private global::System.Collections.Generic.List<Smartphone> _smartphone_info = new global::System.Collections.Generic.List<Smartphone>();
     private global::ProtoBuf.IExtension extensionObject;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [System.Runtime.Serialization.DataMember(Name=@"error_code", Order=1, IsRequired=true)]
@@ -126,7 +126,7 @@ namespace message.personalsafetyecosystem {
     [global::ProtoBuf.ProtoMember(100, Name=@"smartphone_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [System.Runtime.Serialization.DataMember(Name=@"smartphone_info", Order=100, IsRequired=false)]
     public List<Smartphone> smartphone_info {
-      get { return _smartphone_info; }
+      get { return _smartphone_info ?? (_smartphone_info = new global::System.Collections.Generic.List<Smartphone>()); }
     }
     #region IExtensible
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -271,7 +271,7 @@ namespace message.personalsafetyecosystem
         /// The list is created once and is never replaced. Deserialization adds to it, so reusing
         /// an instance to read a second message appends to the old entries.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<message.personalsafetyecosystem.PSEInstrumentInfo> _pse_instrument_info = new global::System.Collections.Generic.List<message.personalsafetyecosystem.PSEInstrumentInfo>();
+        private global::System.Collections.Generic.List<message.personalsafetyecosystem.PSEInstrumentInfo> _pse_instrument_info = new global::System.Collections.Generic.List<message.personalsafetyecosystem.PSEInstrumentInfo>();
 
         private int _error_code;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -310,7 +310,7 @@ namespace message.personalsafetyecosystem
         [global::ProtoBuf.ProtoMember(200, Name = @"pse_instrument_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Name = @"pse_instrument_info", Order = 200, IsRequired = false)]
         public global::System.Collections.Generic.List<message.personalsafetyecosystem.PSEInstrumentInfo> pse_instrument_info
-          => _pse_instrument_info;
+          => _pse_instrument_info ?? (_pse_instrument_info = new global::System.Collections.Generic.List<message.personalsafetyecosystem.PSEInstrumentInfo>());
 
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
@@ -596,7 +596,7 @@ namespace message.personalsafetyecosystem
         /// The list is readonly and filled in place during deserialization, so entries accumulate
         /// if the instance is reused.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<message.personalsafetyecosystem.InstrumentGroup> _instrument_group = new global::System.Collections.Generic.List<message.personalsafetyecosystem.InstrumentGroup>();
+        private global::System.Collections.Generic.List<message.personalsafetyecosystem.InstrumentGroup> _instrument_group = new global::System.Collections.Generic.List<message.personalsafetyecosystem.InstrumentGroup>();
 
         private int _error_code;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -634,7 +634,7 @@ namespace message.personalsafetyecosystem
         [global::System.Runtime.Serialization.DataMember(Name = @"instrument_group", Order = 200, IsRequired = false)]
         public global::System.Collections.Generic.List<message.personalsafetyecosystem.InstrumentGroup> instrument_group
         {
-            get { return _instrument_group; }
+            get { return _instrument_group ?? (_instrument_group = new global::System.Collections.Generic.List<message.personalsafetyecosystem.InstrumentGroup>()); }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -143,7 +143,7 @@ namespace message.personalsafetyecosystem
         /// The list is created once and exposed without a setter, so deserialization and callers
         /// add to this same instance; it is never null and is empty when no users came back.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<PSEUserInfo> _pse_user_info = new global::System.Collections.Generic.List<PSEUserInfo>();
+        private global::System.Collections.Generic.List<PSEUserInfo> _pse_user_info = new global::System.Collections.Generic.List<PSEUserInfo>();
         private uint? _total_count;
         private global::ProtoBuf.IExtension extensionObject;
         public GetPSEUserListResponse() {}
@@ -186,7 +186,7 @@ namespace message.personalsafetyecosystem
         [global::ProtoBuf.ProtoMember(200, Name=@"pse_user_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<PSEUserInfo> pse_user_info
         {
-            get { return _pse_user_info; }
+            get { return _pse_user_info ?? (_pse_user_info = new global::System.Collections.Generic.List<PSEUserInfo>()); }
         }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -376,7 +376,7 @@ namespace message.personalsafetyecosystem
     /// its contents but cannot swap the list. It is never null, and it is empty when no sensors
     /// were sent.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<SensorInfo> _sensor_info = new global::System.Collections.Generic.List<SensorInfo>();
+    private global::System.Collections.Generic.List<SensorInfo> _sensor_info = new global::System.Collections.Generic.List<SensorInfo>();
     /// <summary>
     /// A repeated field: an empty list writes nothing, so empty and absent look the same once read.
     /// </summary>
@@ -384,7 +384,7 @@ namespace message.personalsafetyecosystem
     [global::System.Runtime.Serialization.DataMember(Name=@"sensor_info", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<SensorInfo> sensor_info
     {
-      get { return _sensor_info; }
+      get { return _sensor_info ?? (_sensor_info = new global::System.Collections.Generic.List<SensorInfo>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -441,12 +441,12 @@ namespace message.personalsafetyecosystem
     /// <summary>
     /// Never null. Order is kept as read; duplicates are not rejected.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<BH3UserProfile> _bh3_user_profile = new global::System.Collections.Generic.List<BH3UserProfile>();
+    private global::System.Collections.Generic.List<BH3UserProfile> _bh3_user_profile = new global::System.Collections.Generic.List<BH3UserProfile>();
     [global::ProtoBuf.ProtoMember(200, Name=@"bh3_user_profile", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"bh3_user_profile", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<BH3UserProfile> bh3_user_profile
     {
-      get { return _bh3_user_profile; }
+      get { return _bh3_user_profile ?? (_bh3_user_profile = new global::System.Collections.Generic.List<BH3UserProfile>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -547,12 +547,12 @@ namespace message.personalsafetyecosystem
     /// <summary>
     /// Never null and empty by default; the serializer adds read entries to it.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<PSESensorProfile> _pse_sensor_profiles = new global::System.Collections.Generic.List<PSESensorProfile>();
+    private global::System.Collections.Generic.List<PSESensorProfile> _pse_sensor_profiles = new global::System.Collections.Generic.List<PSESensorProfile>();
     [global::ProtoBuf.ProtoMember(200, Name=@"pse_sensor_profiles", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"pse_sensor_profiles", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<PSESensorProfile> pse_sensor_profiles
     {
-      get { return _pse_sensor_profiles; }
+      get { return _pse_sensor_profiles ?? (_pse_sensor_profiles = new global::System.Collections.Generic.List<PSESensorProfile>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -591,12 +591,12 @@ namespace message.personalsafetyecosystem
     /// <summary>
     /// Never null; absent on the wire and empty in memory look the same.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<PSEInstrumentProfile> _pse_instrument_profiles = new global::System.Collections.Generic.List<PSEInstrumentProfile>();
+    private global::System.Collections.Generic.List<PSEInstrumentProfile> _pse_instrument_profiles = new global::System.Collections.Generic.List<PSEInstrumentProfile>();
     [global::ProtoBuf.ProtoMember(200, Name=@"pse_instrument_profiles", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"pse_instrument_profiles", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<PSEInstrumentProfile> pse_instrument_profiles
     {
-      get { return _pse_instrument_profiles; }
+      get { return _pse_instrument_profiles ?? (_pse_instrument_profiles = new global::System.Collections.Generic.List<PSEInstrumentProfile>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;

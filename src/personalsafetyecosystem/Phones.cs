@@ -228,9 +228,9 @@ namespace message.personalsafetyecosystem
     /// The list is readonly and has no setter. Deserialization appends to it, and callers fill it
     /// with Add rather than replacing it. An empty list writes nothing on the wire.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<string> _phone_ids = new global::System.Collections.Generic.List<string>();
+    private global::System.Collections.Generic.List<string> _phone_ids = new global::System.Collections.Generic.List<string>();
 
-    private readonly global::System.Collections.Generic.List<string> _phone_numbers = new global::System.Collections.Generic.List<string>();
+    private global::System.Collections.Generic.List<string> _phone_numbers = new global::System.Collections.Generic.List<string>();
 
     private global::ProtoBuf.IExtension extensionObject;
 
@@ -415,14 +415,14 @@ namespace message.personalsafetyecosystem
     [global::System.Runtime.Serialization.DataMember(Order = 200, IsRequired = false, Name = @"phone_ids")]
     public global::System.Collections.Generic.List<string> phone_ids
     {
-      get { return this._phone_ids; }
+      get { return this._phone_ids ?? (this._phone_ids = new global::System.Collections.Generic.List<string>()); }
     }
 
     [global::ProtoBuf.ProtoMember(201, Name = @"phone_numbers", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order = 201, IsRequired = false, Name = @"phone_numbers")]
     public global::System.Collections.Generic.List<string> phone_numbers
     {
-      get { return this._phone_numbers; }
+      get { return this._phone_numbers ?? (this._phone_numbers = new global::System.Collections.Generic.List<string>()); }
     }
 
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -440,9 +440,9 @@ namespace message.personalsafetyecosystem
     public class GetSmartphoneListResponse : global::ProtoBuf.IExtensible
   {
     private int _error_code;
-    private readonly global::System.Collections.Generic.List<Smartphone> _smart_phone = new global::System.Collections.Generic.List<Smartphone>();
+    private global::System.Collections.Generic.List<Smartphone> _smart_phone = new global::System.Collections.Generic.List<Smartphone>();
 
-    private readonly global::System.Collections.Generic.List<GetSmartphoneListResponse.BasicSmartphone> _basic_smartphones = new global::System.Collections.Generic.List<GetSmartphoneListResponse.BasicSmartphone>();
+    private global::System.Collections.Generic.List<GetSmartphoneListResponse.BasicSmartphone> _basic_smartphones = new global::System.Collections.Generic.List<GetSmartphoneListResponse.BasicSmartphone>();
 
     /// <summary>
     /// total_count is nullable so a response can leave it out when the request's
@@ -467,14 +467,14 @@ namespace message.personalsafetyecosystem
     [global::ProtoBuf.ProtoMember(200, Name = @"smart_phone", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<Smartphone> smart_phone
     {
-      get { return _smart_phone; }
+      get { return _smart_phone ?? (_smart_phone = new global::System.Collections.Generic.List<Smartphone>()); }
     }
 
     [global::System.Runtime.Serialization.DataMember(Order = 201, IsRequired = false, Name = @"basic_smartphones")]
     [global::ProtoBuf.ProtoMember(201, Name = @"basic_smartphones", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<GetSmartphoneListResponse.BasicSmartphone> basic_smartphones
     {
-      get { return _basic_smartphones; }
+      get { return _basic_smartphones ?? (_basic_smartphones = new global::System.Collections.Generic.List<GetSmartphoneListResponse.BasicSmartphone>()); }
     }
 
     [global::System.Xml.Serialization.XmlIgnore]

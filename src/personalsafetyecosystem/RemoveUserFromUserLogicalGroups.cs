@@ -28,13 +28,13 @@ namespace message.personalsafetyecosystem
         /// <summary>
         /// Always non-null and read-only; an empty list writes no field 200.
         /// </summary>
-        private readonly List<string> _group_name = new List<string>();
+        private List<string> _group_name = new List<string>();
         [DataMember(Name = @"group_name", Order = 200, IsRequired = false)]
         [ProtoMember(200, DataFormat = DataFormat.Default,Name=@"group_name")]
 
         public List<string> group_name
         {
-            get { return _group_name; }
+            get { return _group_name ?? (_group_name = new List<string>()); }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -431,7 +431,7 @@ namespace message.personalsafetyecosystem {
     /// callers add or clear items rather than replacing it. An empty list writes nothing under tag
     /// 200.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<PSEUseLogStamp> _pse_use_log_stamp = new global::System.Collections.Generic.List<PSEUseLogStamp>();
+    private global::System.Collections.Generic.List<PSEUseLogStamp> _pse_use_log_stamp = new global::System.Collections.Generic.List<PSEUseLogStamp>();
     /// <summary>
     /// A repeated field has no IsRequired setting. When absent, it arrives as an empty list, never
     /// as null.
@@ -440,7 +440,7 @@ namespace message.personalsafetyecosystem {
     [global::System.Runtime.Serialization.DataMember(Order=200, Name=@"pse_use_log_stamp")]
     public global::System.Collections.Generic.List<PSEUseLogStamp> pse_use_log_stamp
     {
-      get { return _pse_use_log_stamp; }
+      get { return _pse_use_log_stamp ?? (_pse_use_log_stamp = new global::System.Collections.Generic.List<PSEUseLogStamp>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;

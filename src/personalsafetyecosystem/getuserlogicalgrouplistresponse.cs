@@ -57,13 +57,13 @@ namespace message.personalsafetyecosystem
         /// Read-only, always non-null list; deserialization adds into it, so callers fill it with
         /// Add rather than assigning. An empty list writes nothing.
         /// </summary>
-        private readonly List<UserLogicalGroup> _user_logical_group = new List<UserLogicalGroup>();
+        private List<UserLogicalGroup> _user_logical_group = new List<UserLogicalGroup>();
         [ProtoMember(200, DataFormat = DataFormat.Default,Name=@"user_logical_group")]
         [DataMember(Name = @"user_logical_group", Order = 200, IsRequired = false)]
 
         public List<UserLogicalGroup> user_logical_group
         {
-            get { return _user_logical_group; }
+            get { return _user_logical_group ?? (_user_logical_group = new List<UserLogicalGroup>()); }
         }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

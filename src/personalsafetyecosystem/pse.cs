@@ -218,20 +218,20 @@ namespace message.personalsafetyecosystem
     /// List properties have no setter; deserializers append into this pre-created list, so it is
     /// never null and an empty list writes nothing.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.calrovik.InstrumentRecordInfo> _instrument_record_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentRecordInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.InstrumentRecordInfo> _instrument_record_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentRecordInfo>();
     [global::ProtoBuf.ProtoMember(200, Name=@"instrument_record_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"instrument_record_info", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<message.calrovik.InstrumentRecordInfo> instrument_record_info
     {
-      get { return _instrument_record_info; }
+      get { return _instrument_record_info ?? (_instrument_record_info = new global::System.Collections.Generic.List<message.calrovik.InstrumentRecordInfo>()); }
     }
   
-    private readonly global::System.Collections.Generic.List<PSESensorRecordSummary> _sensor_record_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>();
+    private global::System.Collections.Generic.List<PSESensorRecordSummary> _sensor_record_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>();
     [global::ProtoBuf.ProtoMember(201, Name=@"sensor_record_summary", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"sensor_record_summary", Order=201, IsRequired=false)]
     public global::System.Collections.Generic.List<PSESensorRecordSummary> sensor_record_summary
     {
-      get { return _sensor_record_summary; }
+      get { return _sensor_record_summary ?? (_sensor_record_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>()); }
     }
   
     private global::ProtoBuf.IExtension extensionObject;
@@ -259,20 +259,20 @@ namespace message.personalsafetyecosystem
     /// <summary>
     /// Read-only, always allocated; callers add items rather than replacing the list.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<PSESensorReportData> _pse_sensor_report_data = new global::System.Collections.Generic.List<PSESensorReportData>();
+    private global::System.Collections.Generic.List<PSESensorReportData> _pse_sensor_report_data = new global::System.Collections.Generic.List<PSESensorReportData>();
     [global::ProtoBuf.ProtoMember(200, Name=@"pse_sensor_report_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"pse_sensor_report_data", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<PSESensorReportData> pse_sensor_report_data
     {
-      get { return _pse_sensor_report_data; }
+      get { return _pse_sensor_report_data ?? (_pse_sensor_report_data = new global::System.Collections.Generic.List<PSESensorReportData>()); }
     }
   
-    private readonly global::System.Collections.Generic.List<PSESensorRecordSummary> _sensor_record_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>();
+    private global::System.Collections.Generic.List<PSESensorRecordSummary> _sensor_record_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>();
     [global::ProtoBuf.ProtoMember(201, Name=@"sensor_record_summary", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"sensor_record_summary", Order=201, IsRequired=false)]
     public global::System.Collections.Generic.List<PSESensorRecordSummary> sensor_record_summary
     {
-      get { return _sensor_record_summary; }
+      get { return _sensor_record_summary ?? (_sensor_record_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>()); }
     }
   
     private global::ProtoBuf.IExtension extensionObject;
@@ -302,20 +302,20 @@ namespace message.personalsafetyecosystem
       get { return _user_logical_group; }
       set { _user_logical_group = value; }
     }
-    private readonly global::System.Collections.Generic.List<PSESensorReportData> _pse_sensor_report_data = new global::System.Collections.Generic.List<PSESensorReportData>();
+    private global::System.Collections.Generic.List<PSESensorReportData> _pse_sensor_report_data = new global::System.Collections.Generic.List<PSESensorReportData>();
     [global::ProtoBuf.ProtoMember(200, Name=@"pse_sensor_report_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"pse_sensor_report_data", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<PSESensorReportData> pse_sensor_report_data
     {
-      get { return _pse_sensor_report_data; }
+      get { return _pse_sensor_report_data ?? (_pse_sensor_report_data = new global::System.Collections.Generic.List<PSESensorReportData>()); }
     }
   
-    private readonly global::System.Collections.Generic.List<PSESensorRecordSummary> _sensor_record_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>();
+    private global::System.Collections.Generic.List<PSESensorRecordSummary> _sensor_record_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>();
     [global::ProtoBuf.ProtoMember(201, Name=@"sensor_record_summary", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"sensor_record_summary", Order=201, IsRequired=false)]
     public global::System.Collections.Generic.List<PSESensorRecordSummary> sensor_record_summary
     {
-      get { return _sensor_record_summary; }
+      get { return _sensor_record_summary ?? (_sensor_record_summary = new global::System.Collections.Generic.List<PSESensorRecordSummary>()); }
     }
   
     private global::ProtoBuf.IExtension extensionObject;
@@ -343,12 +343,12 @@ namespace message.personalsafetyecosystem
     /// <summary>
     /// Order in this list is kept on the wire; a repeated field keeps the order items were added.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<PSESensorData> _sensor_data = new global::System.Collections.Generic.List<PSESensorData>();
+    private global::System.Collections.Generic.List<PSESensorData> _sensor_data = new global::System.Collections.Generic.List<PSESensorData>();
     [global::ProtoBuf.ProtoMember(200, Name=@"sensor_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Name=@"sensor_data", Order=200, IsRequired=false)]
     public global::System.Collections.Generic.List<PSESensorData> sensor_data
     {
-      get { return _sensor_data; }
+      get { return _sensor_data ?? (_sensor_data = new global::System.Collections.Generic.List<PSESensorData>()); }
     }
   
     private global::ProtoBuf.IExtension extensionObject;

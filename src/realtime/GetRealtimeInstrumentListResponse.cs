@@ -45,12 +45,12 @@ namespace message.realtime
     /// Never null; it can hold fewer entries than total_count when the reply carries only part of
     /// the list.
     /// </summary>
-    private readonly global::System.Collections.Generic.List< global::message.calrovik.InstrumentRealtimeInfo> _instrument_realtime_info = new global::System.Collections.Generic.List< global::message.calrovik.InstrumentRealtimeInfo>();
+    private global::System.Collections.Generic.List< global::message.calrovik.InstrumentRealtimeInfo> _instrument_realtime_info = new global::System.Collections.Generic.List< global::message.calrovik.InstrumentRealtimeInfo>();
     [global::ProtoBuf.ProtoMember(200, Name=@"instrument_realtime_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"instrument_realtime_info")]
     public global::System.Collections.Generic.List< global::message.calrovik.InstrumentRealtimeInfo> instrument_realtime_info
     {
-      get { return _instrument_realtime_info; }
+      get { return _instrument_realtime_info ?? (_instrument_realtime_info = new global::System.Collections.Generic.List< global::message.calrovik.InstrumentRealtimeInfo>()); }
     }
   
     private global::message.common.ErrorDetails _error_details;

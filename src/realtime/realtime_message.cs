@@ -245,12 +245,12 @@ namespace message.realtime {
 		/// filled in place, so callers add to the list rather than assign a new one. An empty list
 		/// writes nothing.
 		/// </summary>
-		private readonly List<global::message.calrovik.InstrumentRealtimeInfo> _instrument_realtime_info = new List<global::message.calrovik.InstrumentRealtimeInfo>();
+		private List<global::message.calrovik.InstrumentRealtimeInfo> _instrument_realtime_info = new List<global::message.calrovik.InstrumentRealtimeInfo>();
 		[global::System.Runtime.Serialization.DataMember(Order=200, IsRequired = false, Name="instrument_realtime_info")]
 		[ProtoMember(200, Name="instrument_realtime_info", DataFormat = DataFormat.Default)]
 		public List<global::message.calrovik.InstrumentRealtimeInfo> instrument_realtime_info
 		{
-			get { return _instrument_realtime_info; }
+			get { return _instrument_realtime_info ?? (_instrument_realtime_info = new List<global::message.calrovik.InstrumentRealtimeInfo>()); }
 		}
 		
 
@@ -289,12 +289,12 @@ namespace message.realtime {
 		/// Incoming and outgoing instrument messages share the same element type and tag 200 but
 		/// stay separate contracts, so each direction can change on its own.
 		/// </summary>
-		private readonly List<global::message.calrovik.InstrumentMessage> _instrument_messages = new List<global::message.calrovik.InstrumentMessage>();
+		private List<global::message.calrovik.InstrumentMessage> _instrument_messages = new List<global::message.calrovik.InstrumentMessage>();
 		[global::System.Runtime.Serialization.DataMember(Order=200, IsRequired = false, Name="instrument_messages")]
 		[ProtoMember(200, Name="instrument_messages", DataFormat = DataFormat.Default)]
 		public List<global::message.calrovik.InstrumentMessage> instrument_messages
 		{
-			get { return _instrument_messages; }
+			get { return _instrument_messages ?? (_instrument_messages = new List<global::message.calrovik.InstrumentMessage>()); }
 		}
 		
 		private IExtension extensionObject;
@@ -306,12 +306,12 @@ namespace message.realtime {
 	[System.Runtime.Serialization.DataContract (Name="SendInstrumentMessages")]
 	public partial class SendInstrumentMessages : IExtensible
 	{
-		private readonly List<global::message.calrovik.InstrumentMessage> _instrument_messages = new List<global::message.calrovik.InstrumentMessage>();
+		private List<global::message.calrovik.InstrumentMessage> _instrument_messages = new List<global::message.calrovik.InstrumentMessage>();
 		[global::System.Runtime.Serialization.DataMember(Order=200, IsRequired = false, Name="instrument_messages")]
 		[ProtoMember(200, Name="instrument_messages", DataFormat = DataFormat.Default)]
 		public List<global::message.calrovik.InstrumentMessage> instrument_messages
 		{
-			get { return _instrument_messages; }
+			get { return _instrument_messages ?? (_instrument_messages = new List<global::message.calrovik.InstrumentMessage>()); }
 		}
 		
 		private IExtension extensionObject;

@@ -18,7 +18,7 @@ namespace message.ruleengine
     /// Readonly and getter-only: callers add to this list rather than replace it, and
     /// deserialization appends into the same instance.
     /// </summary>
-    private readonly List<message.calrovik.InstrumentCommonInfo> _instrument_common_info = new List<message.calrovik.InstrumentCommonInfo>();
+    private List<message.calrovik.InstrumentCommonInfo> _instrument_common_info = new List<message.calrovik.InstrumentCommonInfo>();
     /// <summary>
     /// Tag 200 sits apart from the low scalar tags; keep the number stable for wire compatibility.
     /// </summary>
@@ -26,7 +26,7 @@ namespace message.ruleengine
     [DataMember(Name="instrument_common_info", Order = 200, IsRequired = false)]
     public List<message.calrovik.InstrumentCommonInfo> instrument_common_info
     {
-      get { return _instrument_common_info; }
+      get { return _instrument_common_info ?? (_instrument_common_info = new List<message.calrovik.InstrumentCommonInfo>()); }
     }
   
     private ProtoBuf.IExtension extensionObject;

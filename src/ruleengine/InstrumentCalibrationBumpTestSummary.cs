@@ -26,9 +26,9 @@ namespace message.ruleengine
     /// Readonly lists are never null; deserialization appends into them, so reusing an instance
     /// accumulates entries.
     /// </summary>
-    private readonly List<InstrumentCalBumpTestDetailInfo> _instrument_calbumptest_overdue = new List<InstrumentCalBumpTestDetailInfo>();
-    private readonly List<InstrumentCalBumpTestDetailInfo> _instrument_calbumptest_overdue_soon = new List<InstrumentCalBumpTestDetailInfo>();
-    private readonly List<InstrumentCalBumpTestDetailInfo> _instrument_calbumptest_fail = new List<InstrumentCalBumpTestDetailInfo>();
+    private List<InstrumentCalBumpTestDetailInfo> _instrument_calbumptest_overdue = new List<InstrumentCalBumpTestDetailInfo>();
+    private List<InstrumentCalBumpTestDetailInfo> _instrument_calbumptest_overdue_soon = new List<InstrumentCalBumpTestDetailInfo>();
+    private List<InstrumentCalBumpTestDetailInfo> _instrument_calbumptest_fail = new List<InstrumentCalBumpTestDetailInfo>();
 
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"overdue_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="overdue_count", Order = 1, IsRequired = true)]
@@ -81,21 +81,21 @@ namespace message.ruleengine
     [DataMember(Name="instrument_calbumptest_overdue", Order = 200, IsRequired = false)]
     public List<InstrumentCalBumpTestDetailInfo> instrument_calbumptest_overdue
     {
-      get { return _instrument_calbumptest_overdue; }
+      get { return _instrument_calbumptest_overdue ?? (_instrument_calbumptest_overdue = new List<InstrumentCalBumpTestDetailInfo>()); }
     }
 
     [global::ProtoBuf.ProtoMember(201, Name=@"instrument_calbumptest_overdue_soon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DataMember(Name="instrument_calbumptest_overdue_soon", Order = 201, IsRequired = false)]
     public List<InstrumentCalBumpTestDetailInfo> instrument_calbumptest_overdue_soon
     {
-      get { return _instrument_calbumptest_overdue_soon; }
+      get { return _instrument_calbumptest_overdue_soon ?? (_instrument_calbumptest_overdue_soon = new List<InstrumentCalBumpTestDetailInfo>()); }
     }
 
     [global::ProtoBuf.ProtoMember(202, Name=@"instrument_calbumptest_fail", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DataMember(Name="instrument_calbumptest_fail", Order = 202, IsRequired = false)]
     public List<InstrumentCalBumpTestDetailInfo> instrument_calbumptest_fail
     {
-      get { return _instrument_calbumptest_fail; }
+      get { return _instrument_calbumptest_fail ?? (_instrument_calbumptest_fail = new List<InstrumentCalBumpTestDetailInfo>()); }
     }
   
     private ProtoBuf.IExtension extensionObject;

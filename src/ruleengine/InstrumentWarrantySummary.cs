@@ -24,8 +24,8 @@ namespace message.ruleengine
     /// Getter-only, always non-null; callers add entries, and a deserializer reusing the object
     /// appends to what is already there.
     /// </summary>
-    private readonly List<InstrumentWarrantyDetailInfo> _instrument_expiry = new List<InstrumentWarrantyDetailInfo>();
-    private readonly List<InstrumentWarrantyDetailInfo> _instrument_expiry_soon = new List<InstrumentWarrantyDetailInfo>();
+    private List<InstrumentWarrantyDetailInfo> _instrument_expiry = new List<InstrumentWarrantyDetailInfo>();
+    private List<InstrumentWarrantyDetailInfo> _instrument_expiry_soon = new List<InstrumentWarrantyDetailInfo>();
 
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"expired_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [DataMember(Name="expired_count", Order = 1, IsRequired = true)]
@@ -58,14 +58,14 @@ namespace message.ruleengine
     [DataMember(Name="instrument_expiry", Order = 200, IsRequired = false)]
     public List<InstrumentWarrantyDetailInfo> instrument_expiry
     {
-      get { return _instrument_expiry; }
+      get { return _instrument_expiry ?? (_instrument_expiry = new List<InstrumentWarrantyDetailInfo>()); }
     }
 
     [global::ProtoBuf.ProtoMember(201, Name=@"instrument_expiry_soon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DataMember(Name="instrument_expiry_soon", Order = 201, IsRequired = false)]
     public List<InstrumentWarrantyDetailInfo> instrument_expiry_soon
     {
-      get { return _instrument_expiry_soon; }
+      get { return _instrument_expiry_soon ?? (_instrument_expiry_soon = new List<InstrumentWarrantyDetailInfo>()); }
     }
   
     private ProtoBuf.IExtension extensionObject;

@@ -16,7 +16,7 @@ namespace message.ruleengine{
     /// The list is readonly and created up front, so ruleset_info is never null. An empty page
     /// serializes as no entries at tag 200, and a reader gets back an empty list, not null.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<RuleSetInfo> _ruleset_info = new global::System.Collections.Generic.List<RuleSetInfo>();
+    private global::System.Collections.Generic.List<RuleSetInfo> _ruleset_info = new global::System.Collections.Generic.List<RuleSetInfo>();
     private message.common.ErrorDetails _error_details;
     private global::ProtoBuf.IExtension extensionObject;
       
@@ -72,7 +72,7 @@ namespace message.ruleengine{
   [global::ProtoBuf.ProtoMember(200, Name=@"ruleset_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<RuleSetInfo> ruleset_info
     {
-      get { return _ruleset_info; }
+      get { return _ruleset_info ?? (_ruleset_info = new global::System.Collections.Generic.List<RuleSetInfo>()); }
     }
     /// <summary>
     /// error_details at tag 500 defaults to null and is optional. It is meant to carry detail
@@ -103,7 +103,7 @@ namespace message.ruleengine{
     /// <summary>
     /// A non-null list that is filled in place. An empty log page sends no tag 200 entries.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<RuleLog> _rule_log = new global::System.Collections.Generic.List<RuleLog>();
+    private global::System.Collections.Generic.List<RuleLog> _rule_log = new global::System.Collections.Generic.List<RuleLog>();
     private message.common.ErrorDetails _error_details;
     private global::ProtoBuf.IExtension extensionObject;
       
@@ -141,7 +141,7 @@ namespace message.ruleengine{
     [global::ProtoBuf.ProtoMember(200, Name=@"rule_log", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<RuleLog> rule_log
     {
-      get { return _rule_log; }
+      get { return _rule_log ?? (_rule_log = new global::System.Collections.Generic.List<RuleLog>()); }
     }
     [global::System.Runtime.Serialization.DataMember(Name="error_details", Order = 500, IsRequired = false)]
     [global::ProtoBuf.ProtoMember(500, IsRequired = false, Name=@"error_details", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -340,7 +340,7 @@ namespace message.ruleengine{
     /// A readonly, non-null list. It may be empty when no instrument has newer firmware, and it is
     /// filled with Add.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<InstrumentLatestFirmwareInfo> _instrument_firmware_info_latest = new global::System.Collections.Generic.List<InstrumentLatestFirmwareInfo>();
+    private global::System.Collections.Generic.List<InstrumentLatestFirmwareInfo> _instrument_firmware_info_latest = new global::System.Collections.Generic.List<InstrumentLatestFirmwareInfo>();
     private message.common.ErrorDetails _error_details;
     private global::ProtoBuf.IExtension extensionObject;
       
@@ -361,7 +361,7 @@ namespace message.ruleengine{
   [global::ProtoBuf.ProtoMember(200, Name=@"instrument_firmware_info_latest", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<InstrumentLatestFirmwareInfo> instrument_firmware_info_latest
     {
-      get { return _instrument_firmware_info_latest; }
+      get { return _instrument_firmware_info_latest ?? (_instrument_firmware_info_latest = new global::System.Collections.Generic.List<InstrumentLatestFirmwareInfo>()); }
     }
     [global::System.Runtime.Serialization.DataMember(Name="error_details", Order = 500, IsRequired = false)]
     [global::System.ComponentModel.DefaultValue(null)]
@@ -384,7 +384,7 @@ namespace message.ruleengine{
     /// A readonly list, created up front so the site listing is never null. It carries no
     /// total_count, unlike the paged GetRuleSetListResponse.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<RuleSetInfo> _ruleset_info = new global::System.Collections.Generic.List<RuleSetInfo>();
+    private global::System.Collections.Generic.List<RuleSetInfo> _ruleset_info = new global::System.Collections.Generic.List<RuleSetInfo>();
     private message.common.ErrorDetails _error_details;
     private global::ProtoBuf.IExtension extensionObject;
       
@@ -402,7 +402,7 @@ namespace message.ruleengine{
   [global::ProtoBuf.ProtoMember(200, Name=@"ruleset_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<RuleSetInfo> ruleset_info
     {
-      get { return _ruleset_info; }
+      get { return _ruleset_info ?? (_ruleset_info = new global::System.Collections.Generic.List<RuleSetInfo>()); }
     }
     [global::System.Runtime.Serialization.DataMember(Name="error_details", Order = 500, IsRequired = false)]
     [global::System.ComponentModel.DefaultValue(null)]
@@ -425,7 +425,7 @@ namespace message.ruleengine{
     /// The zone listing has the same shape as the site listing: error code, a non-null rule set
     /// list, and optional details.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<RuleSetInfo> _ruleset_info = new global::System.Collections.Generic.List<RuleSetInfo>();
+    private global::System.Collections.Generic.List<RuleSetInfo> _ruleset_info = new global::System.Collections.Generic.List<RuleSetInfo>();
     private message.common.ErrorDetails _error_details;
     private global::ProtoBuf.IExtension extensionObject;
       
@@ -443,7 +443,7 @@ namespace message.ruleengine{
   [global::ProtoBuf.ProtoMember(200, Name=@"ruleset_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<RuleSetInfo> ruleset_info
     {
-      get { return _ruleset_info; }
+      get { return _ruleset_info ?? (_ruleset_info = new global::System.Collections.Generic.List<RuleSetInfo>()); }
     }
     [global::System.Runtime.Serialization.DataMember(Name="error_details", Order = 500, IsRequired = false)]
     [global::System.ComponentModel.DefaultValue(null)]

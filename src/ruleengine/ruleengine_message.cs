@@ -67,12 +67,12 @@ namespace message.ruleengine {
 		/// Rule actions keep the order they have in the list, and an empty list is written as
 		/// nothing.
 		/// </summary>
-		private readonly List<message.action.Action> _rule_action = new List<message.action.Action>();
+		private List<message.action.Action> _rule_action = new List<message.action.Action>();
 		[global::System.Runtime.Serialization.DataMember(Order=201, IsRequired = false, Name="rule_action")]
 		[ProtoMember(201, Name="rule_action", DataFormat = DataFormat.Default)]
 		public List<message.action.Action> rule_action
 		{
-			get { return _rule_action; }
+			get { return _rule_action ?? (_rule_action = new List<message.action.Action>()); }
 		}
 		
 		private IExtension extensionObject;
@@ -172,12 +172,12 @@ namespace message.ruleengine {
 		}
 		private bool ShouldSerializeorganization_name() { return organization_nameSpecified; }
 		private void Resetorganization_name() { organization_nameSpecified = false; }
-		private readonly List<RuleInfo> _rule_info = new List<RuleInfo>();
+		private List<RuleInfo> _rule_info = new List<RuleInfo>();
 		[global::System.Runtime.Serialization.DataMember(Order=200, IsRequired = false, Name="rule_info")]
 		[ProtoMember(200, Name="rule_info", DataFormat = DataFormat.Default)]
 		public List<RuleInfo> rule_info
 		{
-			get { return _rule_info; }
+			get { return _rule_info ?? (_rule_info = new List<RuleInfo>()); }
 		}
 		
 		private IExtension extensionObject;

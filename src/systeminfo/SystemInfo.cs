@@ -238,7 +238,7 @@ namespace message.systeminfo
         /// into it instead of replacing it. An empty list produces no bytes for tag 100. Tag 100
         /// leaves 6 to 99 free for more single sources.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::message.systeminfo.PTMDataSource> _ptm_source = new global::System.Collections.Generic.List<global::message.systeminfo.PTMDataSource>();
+        private global::System.Collections.Generic.List<global::message.systeminfo.PTMDataSource> _ptm_source = new global::System.Collections.Generic.List<global::message.systeminfo.PTMDataSource>();
         /// <summary>
         /// Without Packed, each PTMDataSource is written as its own tag-100 entry, and list order
         /// is kept on the wire.
@@ -247,7 +247,7 @@ namespace message.systeminfo
         [global::ProtoBuf.ProtoMember(100, Name = @"ptm_source", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::message.systeminfo.PTMDataSource> ptm_source
         {
-            get { return _ptm_source; }
+            get { return _ptm_source ?? (_ptm_source = new global::System.Collections.Generic.List<global::message.systeminfo.PTMDataSource>()); }
         }
 
         private global::ProtoBuf.IExtension extensionObject;

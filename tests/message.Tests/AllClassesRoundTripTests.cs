@@ -12,7 +12,8 @@ namespace message.Tests
 {
     /// <summary>
     /// Every contract class of the library, with every field set (lists with two items, nested
-    /// messages filled), must come back the same from protobuf-net and from XmlSerializer.
+    /// messages filled), must come back the same from protobuf-net, XmlSerializer and
+    /// DataContractSerializer.
     /// </summary>
     public class AllClassesRoundTripTests
     {
@@ -83,7 +84,14 @@ namespace message.Tests
                 var xml = new XmlSerializer(type);
                 var writer = new StringWriter();
                 xml.Serialize(writer, sent);
-                return Difference(sent, xml.Deserialize(new StringReader(writer.ToString())), "xml");
+                difference = Difference(sent, xml.Deserialize(new StringReader(writer.ToString())), "xml");
+                if (difference != null) return difference;
+
+                var contract = new System.Runtime.Serialization.DataContractSerializer(type);
+                var data = new MemoryStream();
+                contract.WriteObject(data, sent);
+                data.Position = 0;
+                return Difference(sent, contract.ReadObject(data), "data contract");
             }
             catch (Exception e)
             {

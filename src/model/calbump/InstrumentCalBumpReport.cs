@@ -27,7 +27,7 @@ namespace message.model.calbump
         /// Readonly and created here so the list is never null; a deserializer adds items to it in
         /// place, since the property has no setter.
         /// </summary>
-        private readonly List<SensorCalBumpReport> _sensor_cal_bump_report = new List<SensorCalBumpReport>();
+        private List<SensorCalBumpReport> _sensor_cal_bump_report = new List<SensorCalBumpReport>();
 
         public InstrumentCalBumpReport() {}
 
@@ -227,7 +227,7 @@ namespace message.model.calbump
         [global::ProtoBuf.ProtoMember(200, Name = @"sensor_cal_bump_report", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<SensorCalBumpReport> sensor_cal_bump_report
         {
-            get { return _sensor_cal_bump_report; }
+            get { return _sensor_cal_bump_report ?? (_sensor_cal_bump_report = new List<SensorCalBumpReport>()); }
         }
 
         /// <summary>

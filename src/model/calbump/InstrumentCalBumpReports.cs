@@ -19,7 +19,7 @@ namespace message.model.calbump
         /// a payload is read.
         /// </summary>
         private InstrumentCommonInfo _instrument_common_info;
-        private readonly List<InstrumentCalBumpReport> _calbump_reports = new List<InstrumentCalBumpReport>();
+        private List<InstrumentCalBumpReport> _calbump_reports = new List<InstrumentCalBumpReport>();
 
         public InstrumentCalBumpReports() {}
         
@@ -37,7 +37,7 @@ namespace message.model.calbump
         [DataMember(Name = @"calbump_reports", Order = 200, IsRequired = false)]
         public List<InstrumentCalBumpReport> calbump_reports
         {
-            get { return _calbump_reports; }
+            get { return _calbump_reports ?? (_calbump_reports = new List<InstrumentCalBumpReport>()); }
         }
 
         private global::ProtoBuf.IExtension extensionObject;

@@ -278,7 +278,7 @@ namespace message.model.calbump
         /// adds items to this same instance, and callers fill it with Add rather than replacing it.
         /// An empty list writes no entries at all, because repeated fields have no presence.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<CalBumpRawInfo> _raw_info = new global::System.Collections.Generic.List<CalBumpRawInfo>();
+        private global::System.Collections.Generic.List<CalBumpRawInfo> _raw_info = new global::System.Collections.Generic.List<CalBumpRawInfo>();
         /// <summary>
         /// No IsRequired here: a repeated field may have zero entries.
         /// </summary>
@@ -286,7 +286,7 @@ namespace message.model.calbump
         [global::System.Runtime.Serialization.DataMember(Order=200, Name=@"raw_info")]
         public global::System.Collections.Generic.List<CalBumpRawInfo> raw_info
         {
-            get { return _raw_info; }
+            get { return _raw_info ?? (_raw_info = new global::System.Collections.Generic.List<CalBumpRawInfo>()); }
         }
       
         private long? _gmt_last_test_date;

@@ -64,13 +64,13 @@ namespace message.model.customization
         /// <summary>
         /// Readonly and never null, so deserialization fills this list in place.
         /// </summary>
-        private readonly List<DisplayColumn> _DisplayColumn = new List<DisplayColumn>();
+        private List<DisplayColumn> _DisplayColumn = new List<DisplayColumn>();
 
         [DataMember(Name = @"DisplayColumn", Order = 201, IsRequired = false)]
         [global::ProtoBuf.ProtoMember(201, Name = @"DisplayColumn", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<DisplayColumn> DisplayColumn
         {
-            get { return _DisplayColumn; }
+            get { return _DisplayColumn ?? (_DisplayColumn = new List<DisplayColumn>()); }
         }
 
         private global::ProtoBuf.IExtension extensionObject;

@@ -209,7 +209,7 @@ namespace message.model.events
 		/// Readonly and getter-only, so deserialization appends to this list in place. A repeated
 		/// field that is absent on the wire leaves it empty, never null.
 		/// </summary>
-		private readonly global::System.Collections.Generic.List<message.common.SimpleField> _EventProperties = new global::System.Collections.Generic.List<message.common.SimpleField>();
+		private global::System.Collections.Generic.List<message.common.SimpleField> _EventProperties = new global::System.Collections.Generic.List<message.common.SimpleField>();
 		private global::ProtoBuf.IExtension extensionObject;
 
 		public EventContent() { }
@@ -234,7 +234,7 @@ namespace message.model.events
 		[global::ProtoBuf.ProtoMember(200, Name = @"EventProperties", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<message.common.SimpleField> EventProperties
 		{
-			get { return _EventProperties; }
+			get { return _EventProperties ?? (_EventProperties = new global::System.Collections.Generic.List<message.common.SimpleField>()); }
 		}
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -284,7 +284,7 @@ namespace message.model.events
 	public class SensorEvents : global::ProtoBuf.IExtensible
 	{
 		private message.calrovik.SensorCommonInfo _common_info;
-		private readonly global::System.Collections.Generic.List<message.model.events.EventContent> _sensor_events = new global::System.Collections.Generic.List<message.model.events.EventContent>();
+		private global::System.Collections.Generic.List<message.model.events.EventContent> _sensor_events = new global::System.Collections.Generic.List<message.model.events.EventContent>();
 		private global::ProtoBuf.IExtension extensionObject;
 
 		public SensorEvents() { }
@@ -301,7 +301,7 @@ namespace message.model.events
 		[global::ProtoBuf.ProtoMember(200, Name = @"sensor_events", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<message.model.events.EventContent> sensor_events
 		{
-			get { return _sensor_events; }
+			get { return _sensor_events ?? (_sensor_events = new global::System.Collections.Generic.List<message.model.events.EventContent>()); }
 		}
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -318,13 +318,13 @@ namespace message.model.events
 	{
 		private message.calrovik.InstrumentCommonInfo _common_info;
 
-		private readonly System.Collections.Generic.List<EventContent> _fault_events
+		private System.Collections.Generic.List<EventContent> _fault_events
                     = new System.Collections.Generic.List<EventContent>();
 
-        private readonly System.Collections.Generic.List<EventContent> _app_events
+        private System.Collections.Generic.List<EventContent> _app_events
                     = new System.Collections.Generic.List<EventContent>();
 
-        private readonly System.Collections.Generic.List<SensorEvents> _sensor_events
+        private System.Collections.Generic.List<SensorEvents> _sensor_events
                     = new System.Collections.Generic.List<SensorEvents>();
 
 		private global::ProtoBuf.IExtension extensionObject;
@@ -343,21 +343,21 @@ namespace message.model.events
 		[global::ProtoBuf.ProtoMember(200, Name = @"fault_events", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<EventContent> fault_events
 		{
-			get { return _fault_events; }
+			get { return _fault_events ?? (_fault_events = new System.Collections.Generic.List<EventContent>()); }
 		}
 
 		[global::System.Runtime.Serialization.DataMember(Order=201, IsRequired=false, Name=@"app_events")]
 		[global::ProtoBuf.ProtoMember(201, Name = @"app_events", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<EventContent> app_events
 		{
-			get { return _app_events; }
+			get { return _app_events ?? (_app_events = new System.Collections.Generic.List<EventContent>()); }
 		}
 
 		[global::System.Runtime.Serialization.DataMember(Order=202, IsRequired=false, Name=@"sensor_events")]
 		[global::ProtoBuf.ProtoMember(202, Name = @"sensor_events", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<SensorEvents> sensor_events
 		{
-			get { return _sensor_events; }
+			get { return _sensor_events ?? (_sensor_events = new System.Collections.Generic.List<SensorEvents>()); }
 		}
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -374,10 +374,10 @@ namespace message.model.events
 	{
 		private message.model.worker.WorkerInfo _worker_info;
 
-		private readonly System.Collections.Generic.List<EventContent> _worker_events
+		private System.Collections.Generic.List<EventContent> _worker_events
                     = new System.Collections.Generic.List<EventContent>();
 
-        private readonly System.Collections.Generic.List<InstrumentEvent> _instrument_events
+        private System.Collections.Generic.List<InstrumentEvent> _instrument_events
                     = new System.Collections.Generic.List<InstrumentEvent>();
 
 		private global::ProtoBuf.IExtension extensionObject;
@@ -396,14 +396,14 @@ namespace message.model.events
 		[global::ProtoBuf.ProtoMember(200, Name = @"worker_events", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<EventContent> worker_events
 		{
-			get { return _worker_events; }
+			get { return _worker_events ?? (_worker_events = new System.Collections.Generic.List<EventContent>()); }
 		}
 
 		[global::System.Runtime.Serialization.DataMember(Order=201, IsRequired=false, Name=@"instrument_events")]
 		[global::ProtoBuf.ProtoMember(201, Name = @"instrument_events", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<InstrumentEvent> instrument_events
 		{
-			get { return _instrument_events; }
+			get { return _instrument_events ?? (_instrument_events = new System.Collections.Generic.List<InstrumentEvent>()); }
 		}
 
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -59,12 +59,12 @@ namespace message.model.report
         /// rather than replacing it. It is never null. An empty list writes no field 200 entries.
         /// Duplicates are kept in order.
         /// </summary>
-        private readonly List<EventReportAlarmRecord> _alarmRecords = new List<EventReportAlarmRecord>();
+        private List<EventReportAlarmRecord> _alarmRecords = new List<EventReportAlarmRecord>();
         [global::ProtoBuf.ProtoMember(200, Name = @"alarmRecords", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Order = 200, Name = @"alarmRecords", IsRequired = false)]
         public List<EventReportAlarmRecord> alarmRecords
         {
-            get { return _alarmRecords; }
+            get { return _alarmRecords ?? (_alarmRecords = new List<EventReportAlarmRecord>()); }
         }
 
         private global::ProtoBuf.IExtension extensionObject;

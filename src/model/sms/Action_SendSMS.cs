@@ -57,12 +57,12 @@ namespace message.model.sms
         /// Read-only and never null; deserialization appends to it. Entries are not checked, so
         /// empty strings and duplicates pass through.
         /// </summary>
-        private readonly List<string> _phone_numbers = new List<string>();
+        private List<string> _phone_numbers = new List<string>();
         [global::ProtoBuf.ProtoMember(200, Name = @"phone_numbers", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Order = 200, Name = @"phone_numbers", IsRequired = false)]
         public List<string> phone_numbers
         {
-            get { return _phone_numbers; }
+            get { return _phone_numbers ?? (_phone_numbers = new List<string>()); }
         }
 
         private global::ProtoBuf.IExtension extensionObject;

@@ -114,7 +114,7 @@ namespace message.model.user
     /// The list is readonly and has no setter, so deserializers append to the existing instance. It
     /// is never null, and "no beacons" is an empty list rather than an absent one.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.calrovik.BeaconData> _beacon_data = new global::System.Collections.Generic.List<message.calrovik.BeaconData>();
+    private global::System.Collections.Generic.List<message.calrovik.BeaconData> _beacon_data = new global::System.Collections.Generic.List<message.calrovik.BeaconData>();
     /// <summary>
     /// Repeated fields use numbers from 200 up and optional scalars from 100 up. Field numbers are
     /// the wire identity, so reusing or renumbering one breaks existing messages on the queue.
@@ -123,7 +123,7 @@ namespace message.model.user
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"beacon_data")]
     public global::System.Collections.Generic.List<message.calrovik.BeaconData> beacon_data
     {
-      get { return _beacon_data; }
+      get { return _beacon_data ?? (_beacon_data = new global::System.Collections.Generic.List<message.calrovik.BeaconData>()); }
     }
 
     /// <summary>
@@ -243,12 +243,12 @@ namespace message.model.user
     /// The list is never null and has no setter. Items are added in place, including when a message
     /// is deserialized.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo> _instrument_info_array = new global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo> _instrument_info_array = new global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo>();
     [global::ProtoBuf.ProtoMember(200, Name=@"instrument_info_array", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"instrument_info_array")]
     public global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo> instrument_info_array
     {
-      get { return _instrument_info_array; }
+      get { return _instrument_info_array ?? (_instrument_info_array = new global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -307,12 +307,12 @@ namespace message.model.user
     /// Device identifiers keep the order in which they were added, and duplicates are kept as they
     /// are. Nothing in this class checks the values.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<string> _associated_device_array = new global::System.Collections.Generic.List<string>();
+    private global::System.Collections.Generic.List<string> _associated_device_array = new global::System.Collections.Generic.List<string>();
     [global::ProtoBuf.ProtoMember(201, Name=@"associated_device_array", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=201, IsRequired=false, Name=@"associated_device_array")]
     public global::System.Collections.Generic.List<string> associated_device_array
     {
-      get { return _associated_device_array; }
+      get { return _associated_device_array ?? (_associated_device_array = new global::System.Collections.Generic.List<string>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -440,44 +440,44 @@ namespace message.model.user
       get { return _user_event; }
       set { _user_event = value; }
     }
-    private readonly global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo> _instrument_info_array = new global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo>();
+    private global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo> _instrument_info_array = new global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo>();
     [global::ProtoBuf.ProtoMember(200, Name=@"instrument_info_array", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"instrument_info_array")]
     public global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo> instrument_info_array
     {
-      get { return _instrument_info_array; }
+      get { return _instrument_info_array ?? (_instrument_info_array = new global::System.Collections.Generic.List<message.calrovik.InstrumentRealtimeInfo>()); }
     }
 
     /// <summary>
     /// The misspelled name is part of both the protobuf and the DataContract names. Renaming it
     /// changes the DataContract wire name even though the protobuf number stays the same.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.personalsafetyecosystem.UserLogicalGroup> _uesr_group_array = new global::System.Collections.Generic.List<message.personalsafetyecosystem.UserLogicalGroup>();
+    private global::System.Collections.Generic.List<message.personalsafetyecosystem.UserLogicalGroup> _uesr_group_array = new global::System.Collections.Generic.List<message.personalsafetyecosystem.UserLogicalGroup>();
     [global::ProtoBuf.ProtoMember(201, Name=@"uesr_group_array", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=201, IsRequired=false, Name=@"uesr_group_array")]
     public global::System.Collections.Generic.List<message.personalsafetyecosystem.UserLogicalGroup> uesr_group_array
     {
-      get { return _uesr_group_array; }
+      get { return _uesr_group_array ?? (_uesr_group_array = new global::System.Collections.Generic.List<message.personalsafetyecosystem.UserLogicalGroup>()); }
     }
 
     /// <summary>
     /// Packed encoding is not requested, so each int is written with its own tag. The values are
     /// not checked, and duplicates pass through unchanged.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<int> _worker_status_fullset = new global::System.Collections.Generic.List<int>();
+    private global::System.Collections.Generic.List<int> _worker_status_fullset = new global::System.Collections.Generic.List<int>();
     [global::ProtoBuf.ProtoMember(202, Name=@"worker_status_fullset", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.Runtime.Serialization.DataMember(Order=202, IsRequired=false, Name=@"worker_status_fullset")]
     public global::System.Collections.Generic.List<int> worker_status_fullset
     {
-      get { return _worker_status_fullset; }
+      get { return _worker_status_fullset ?? (_worker_status_fullset = new global::System.Collections.Generic.List<int>()); }
     }
 
-    private readonly global::System.Collections.Generic.List<message.model.events.InstrumentEvent> _instrument_events = new global::System.Collections.Generic.List<message.model.events.InstrumentEvent>();
+    private global::System.Collections.Generic.List<message.model.events.InstrumentEvent> _instrument_events = new global::System.Collections.Generic.List<message.model.events.InstrumentEvent>();
     [global::ProtoBuf.ProtoMember(203, Name=@"instrument_events", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=203, IsRequired=false, Name=@"instrument_events")]
     public global::System.Collections.Generic.List<message.model.events.InstrumentEvent> instrument_events
     {
-      get { return _instrument_events; }
+      get { return _instrument_events ?? (_instrument_events = new global::System.Collections.Generic.List<message.model.events.InstrumentEvent>()); }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -584,20 +584,20 @@ namespace message.model.user
     /// Group identifiers are kept as strings in arrival order. An empty list and a missing field
     /// decode the same way.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<string> _logical_group_array = new global::System.Collections.Generic.List<string>();
+    private global::System.Collections.Generic.List<string> _logical_group_array = new global::System.Collections.Generic.List<string>();
     [global::ProtoBuf.ProtoMember(201, Name=@"logical_group_array", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order=201, IsRequired=false, Name=@"logical_group_array")]
     public global::System.Collections.Generic.List<string> logical_group_array
     {
-      get { return _logical_group_array; }
+      get { return _logical_group_array ?? (_logical_group_array = new global::System.Collections.Generic.List<string>()); }
     }
 
-    private readonly global::System.Collections.Generic.List<int> _worker_status_fullset = new global::System.Collections.Generic.List<int>();
+    private global::System.Collections.Generic.List<int> _worker_status_fullset = new global::System.Collections.Generic.List<int>();
     [global::ProtoBuf.ProtoMember(202, Name=@"worker_status_fullset", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.Runtime.Serialization.DataMember(Order=202, IsRequired=false, Name=@"worker_status_fullset")]
     public global::System.Collections.Generic.List<int> worker_status_fullset
     {
-      get { return _worker_status_fullset; }
+      get { return _worker_status_fullset ?? (_worker_status_fullset = new global::System.Collections.Generic.List<int>()); }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -103,7 +103,7 @@ namespace message.model.user {
     /// The list is readonly and created eagerly, so it is never null. Deserialization appends to
     /// this same instance. An empty list writes nothing.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.model.user.SecurityQuestion> _SecurityQuestion = new global::System.Collections.Generic.List<message.model.user.SecurityQuestion>();
+    private global::System.Collections.Generic.List<message.model.user.SecurityQuestion> _SecurityQuestion = new global::System.Collections.Generic.List<message.model.user.SecurityQuestion>();
     private int? _AttemptTimes;
     
     public SecurityQuestions() {}
@@ -137,7 +137,7 @@ namespace message.model.user {
     {
       // There is no setter. Callers change the contents through Add and Clear rather than by
       // replacing the list.
-      get { return _SecurityQuestion; }
+      get { return _SecurityQuestion ?? (_SecurityQuestion = new global::System.Collections.Generic.List<message.model.user.SecurityQuestion>()); }
     }
   
     private global::ProtoBuf.IExtension extensionObject;

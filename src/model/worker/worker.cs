@@ -226,7 +226,7 @@ namespace message.model.worker {
     /// Group names are created eagerly and never null. Deserialization appends to this list, and an
     /// empty list writes nothing.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<string> _user_group_names = new global::System.Collections.Generic.List<string>();
+    private global::System.Collections.Generic.List<string> _user_group_names = new global::System.Collections.Generic.List<string>();
     private string _workerAccount;
     private string _password;
     private string _email;
@@ -361,7 +361,7 @@ namespace message.model.worker {
     [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"user_group_names")]
     public global::System.Collections.Generic.List<string> user_group_names
     {
-      get { return _user_group_names; }
+      get { return _user_group_names ?? (_user_group_names = new global::System.Collections.Generic.List<string>()); }
     }
   
     private global::ProtoBuf.IExtension extensionObject;

@@ -74,12 +74,12 @@ namespace message.operation.dcmng
     /// This list is never null. An instrument with no datalogs gives an empty list, and the list
     /// stays empty on error.
     /// </summary>
-    private readonly List<InstrumentDatalogHeaderSimple> _datalog_header_array = new List<InstrumentDatalogHeaderSimple>();
+    private List<InstrumentDatalogHeaderSimple> _datalog_header_array = new List<InstrumentDatalogHeaderSimple>();
     [global::ProtoBuf.ProtoMember(200, Name=@"datalog_header_array", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DataMember(Name="datalog_header_array", Order=200, IsRequired=false)]
     public List<InstrumentDatalogHeaderSimple> datalog_header_array
     {
-      get { return _datalog_header_array; }
+      get { return _datalog_header_array ?? (_datalog_header_array = new List<InstrumentDatalogHeaderSimple>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;

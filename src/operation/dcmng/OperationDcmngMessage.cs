@@ -156,12 +156,12 @@ namespace message.operation.dcmng {
         /// The list is readonly and created up front, so it is never null; deserialization appends
         /// to it and an empty list is simply not written.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::message.model.dc.OutputDiagnosticLog> _diagnostic_log = new global::System.Collections.Generic.List<global::message.model.dc.OutputDiagnosticLog>();
+        private global::System.Collections.Generic.List<global::message.model.dc.OutputDiagnosticLog> _diagnostic_log = new global::System.Collections.Generic.List<global::message.model.dc.OutputDiagnosticLog>();
         [global::System.Runtime.Serialization.DataMember(Name=@"diagnostic_log", Order=101, IsRequired=false)]
         [global::ProtoBuf.ProtoMember(101, Name = @"diagnostic_log", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::message.model.dc.OutputDiagnosticLog> diagnostic_log
         {
-          get { return _diagnostic_log; }
+          get { return _diagnostic_log ?? (_diagnostic_log = new global::System.Collections.Generic.List<global::message.model.dc.OutputDiagnosticLog>()); }
         }
       
         /// <summary>

@@ -50,12 +50,12 @@ namespace message.operation.dcmng
     /// has an empty list. Deserializers add entries to it rather than replacing it, and repeated
     /// elements under tag 200 are appended in order.
     /// </summary>
-    private readonly List<InputDiagnosticLog> _diagnostic_log = new List<InputDiagnosticLog>();
+    private List<InputDiagnosticLog> _diagnostic_log = new List<InputDiagnosticLog>();
     [global::ProtoBuf.ProtoMember(200, Name=@"diagnostic_log", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DataMember(Name="diagnostic_log", Order=200, IsRequired=false)]
     public List<InputDiagnosticLog> diagnostic_log
     {
-      get { return _diagnostic_log; }
+      get { return _diagnostic_log ?? (_diagnostic_log = new List<InputDiagnosticLog>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;

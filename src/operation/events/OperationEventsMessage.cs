@@ -25,12 +25,12 @@ namespace message.operation.events {
         /// Repeated fields start as empty lists and are only appended to by readers; an empty list
         /// is not written, so empty and absent look the same.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<string> _user_account = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _user_account = new global::System.Collections.Generic.List<string>();
         [global::System.Runtime.Serialization.DataMember(Name=@"user_account", Order=200, IsRequired=false)]
         [global::ProtoBuf.ProtoMember(200, Name = @"user_account", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<string> user_account
         {
-          get { return _user_account; }
+          get { return _user_account ?? (_user_account = new global::System.Collections.Generic.List<string>()); }
         }private string _organization_name;
         [global::System.Runtime.Serialization.DataMember(Name=@"organization_name", Order=101, IsRequired=false)]
         [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name = @"organization_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -85,24 +85,24 @@ namespace message.operation.events {
         /// Status codes are sent as plain integers with no range check here; duplicates are kept as
         /// given.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<int> _worker_status = new global::System.Collections.Generic.List<int>();
+        private global::System.Collections.Generic.List<int> _worker_status = new global::System.Collections.Generic.List<int>();
         [global::System.Runtime.Serialization.DataMember(Name=@"worker_status", Order=201, IsRequired=false)]
         [global::ProtoBuf.ProtoMember(201, Name = @"worker_status", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> worker_status
         {
-          get { return _worker_status; }
+          get { return _worker_status ?? (_worker_status = new global::System.Collections.Generic.List<int>()); }
         }
         
         /// <summary>
         /// User groups go to field 202 after worker_status at 201; reordering the numbers would
         /// break existing readers.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<string> _user_group_array = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _user_group_array = new global::System.Collections.Generic.List<string>();
         [global::System.Runtime.Serialization.DataMember(Name=@"user_group_array", Order=202, IsRequired=false)]
         [global::ProtoBuf.ProtoMember(202, Name = @"user_group_array", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<string> user_group_array
         {
-          get { return _user_group_array; }
+          get { return _user_group_array ?? (_user_group_array = new global::System.Collections.Generic.List<string>()); }
         }
       
         private global::ProtoBuf.IExtension extensionObject;
@@ -164,20 +164,20 @@ namespace message.operation.events {
         /// Event entries and group names are independent lists; nothing here ties their lengths or
         /// order together.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::message.model.events.WorkerHistoricalEvents> _events_list = new global::System.Collections.Generic.List<global::message.model.events.WorkerHistoricalEvents>();
+        private global::System.Collections.Generic.List<global::message.model.events.WorkerHistoricalEvents> _events_list = new global::System.Collections.Generic.List<global::message.model.events.WorkerHistoricalEvents>();
         [global::System.Runtime.Serialization.DataMember(Name=@"events_list", Order=200, IsRequired=false)]
         [global::ProtoBuf.ProtoMember(200, Name = @"events_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::message.model.events.WorkerHistoricalEvents> events_list
         {
-          get { return _events_list; }
+          get { return _events_list ?? (_events_list = new global::System.Collections.Generic.List<global::message.model.events.WorkerHistoricalEvents>()); }
         }
         
-        private readonly global::System.Collections.Generic.List<string> _historical_group_array = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _historical_group_array = new global::System.Collections.Generic.List<string>();
         [global::System.Runtime.Serialization.DataMember(Name=@"historical_group_array", Order=201, IsRequired=false)]
         [global::ProtoBuf.ProtoMember(201, Name = @"historical_group_array", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<string> historical_group_array
         {
-          get { return _historical_group_array; }
+          get { return _historical_group_array ?? (_historical_group_array = new global::System.Collections.Generic.List<string>()); }
         }
       
         private global::ProtoBuf.IExtension extensionObject;
@@ -197,12 +197,12 @@ namespace message.operation.events {
         /// An empty list is not written, so a message with no cached events serializes to no fields
         /// at all.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::message.model.events.CachedEvent> _cached_events = new global::System.Collections.Generic.List<global::message.model.events.CachedEvent>();
+        private global::System.Collections.Generic.List<global::message.model.events.CachedEvent> _cached_events = new global::System.Collections.Generic.List<global::message.model.events.CachedEvent>();
         [global::System.Runtime.Serialization.DataMember(Name=@"cached_events", Order=200, IsRequired=false)]
         [global::ProtoBuf.ProtoMember(200, Name = @"cached_events", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<global::message.model.events.CachedEvent> cached_events
         {
-          get { return _cached_events; }
+          get { return _cached_events ?? (_cached_events = new global::System.Collections.Generic.List<global::message.model.events.CachedEvent>()); }
         }
       
         private global::ProtoBuf.IExtension extensionObject;

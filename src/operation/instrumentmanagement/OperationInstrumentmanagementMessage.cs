@@ -22,12 +22,12 @@ namespace message.operation.instrumentmanagement {
         /// Serial numbers are sent as given; duplicates and empty strings are not filtered here,
         /// and an empty list is not written.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<string> _instrumentSerialNumbers = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _instrumentSerialNumbers = new global::System.Collections.Generic.List<string>();
         [global::System.Runtime.Serialization.DataMember(Name=@"instrumentSerialNumbers", Order=200, IsRequired=false)]
         [global::ProtoBuf.ProtoMember(200, Name = @"instrumentSerialNumbers", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<string> instrumentSerialNumbers
         {
-          get { return _instrumentSerialNumbers; }
+          get { return _instrumentSerialNumbers ?? (_instrumentSerialNumbers = new global::System.Collections.Generic.List<string>()); }
         }
       
         private global::ProtoBuf.IExtension extensionObject;
@@ -79,12 +79,12 @@ namespace message.operation.instrumentmanagement {
         /// <summary>
         /// This request carries only the serial list, so with no serials it serializes to nothing.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<string> _instrumentSerialNumbers = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _instrumentSerialNumbers = new global::System.Collections.Generic.List<string>();
         [global::System.Runtime.Serialization.DataMember(Name=@"instrumentSerialNumbers", Order=200, IsRequired=false)]
         [global::ProtoBuf.ProtoMember(200, Name = @"instrumentSerialNumbers", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<string> instrumentSerialNumbers
         {
-          get { return _instrumentSerialNumbers; }
+          get { return _instrumentSerialNumbers ?? (_instrumentSerialNumbers = new global::System.Collections.Generic.List<string>()); }
         }
       
         private global::ProtoBuf.IExtension extensionObject;

@@ -21,7 +21,7 @@ namespace message.operation.mobileappmng
         /// This is readonly with no setter, so protobuf-net adds decoded items into this existing
         /// instance. Callers fill it through Add, not by assignment.
         /// </summary>
-        private readonly List<message.model.mobileapp.AppDisclaimer> _user_appdisclaimer = new List<message.model.mobileapp.AppDisclaimer>();
+        private List<message.model.mobileapp.AppDisclaimer> _user_appdisclaimer = new List<message.model.mobileapp.AppDisclaimer>();
         public GetAppDisclaimerResponse()
         {
         }
@@ -37,7 +37,7 @@ namespace message.operation.mobileappmng
         [DataMember(Name = "user_appdisclaimer", Order = 100, IsRequired = false)]
         public List<message.model.mobileapp.AppDisclaimer> user_appdisclaimer
         {
-            get { return _user_appdisclaimer; }
+            get { return _user_appdisclaimer ?? (_user_appdisclaimer = new List<message.model.mobileapp.AppDisclaimer>()); }
         }
 
         /// <summary>

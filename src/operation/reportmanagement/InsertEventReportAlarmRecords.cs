@@ -13,7 +13,7 @@ namespace message.operation.reportmanagement
         /// The list is readonly and created up front, so it is never null. protobuf-net adds items
         /// to it on read, and an empty list sends nothing.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<message.model.report.EventReportAlarmRecord> _eventAlarmRecord = new global::System.Collections.Generic.List<message.model.report.EventReportAlarmRecord>();
+        private global::System.Collections.Generic.List<message.model.report.EventReportAlarmRecord> _eventAlarmRecord = new global::System.Collections.Generic.List<message.model.report.EventReportAlarmRecord>();
         /// <summary>
         /// Repeated field at number 200. Records are sent in list order, and duplicates are not
         /// removed.
@@ -22,7 +22,7 @@ namespace message.operation.reportmanagement
         [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"eventAlarmRecord")]
         public global::System.Collections.Generic.List<message.model.report.EventReportAlarmRecord> eventAlarmRecord
         {
-            get { return _eventAlarmRecord; }
+            get { return _eventAlarmRecord ?? (_eventAlarmRecord = new global::System.Collections.Generic.List<message.model.report.EventReportAlarmRecord>()); }
         }
 
         private global::ProtoBuf.IExtension extensionObject;

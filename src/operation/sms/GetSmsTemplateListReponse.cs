@@ -51,12 +51,12 @@ namespace message.operation.sms
         /// <summary>
         /// The list is readonly and never null. An empty page shows up as an empty list.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<message.model.sms.SmsTemplate> _sms_template = new global::System.Collections.Generic.List<message.model.sms.SmsTemplate>();
+        private global::System.Collections.Generic.List<message.model.sms.SmsTemplate> _sms_template = new global::System.Collections.Generic.List<message.model.sms.SmsTemplate>();
         [global::ProtoBuf.ProtoMember(200, Name=@"sms_template", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"sms_template")]
         public global::System.Collections.Generic.List<message.model.sms.SmsTemplate> sms_template
         {
-            get { return _sms_template; }
+            get { return _sms_template ?? (_sms_template = new global::System.Collections.Generic.List<message.model.sms.SmsTemplate>()); }
         }
 
         private message.common.ErrorDetails _error_details;

@@ -40,12 +40,12 @@ namespace message.operation.usermng
         /// uint ids written as TwosComplement varints; duplicates are kept as they are and never
         /// removed here.
         /// </summary>
-        private readonly List<uint> _roles_array = new List<uint>();
+        private List<uint> _roles_array = new List<uint>();
         [global::ProtoBuf.ProtoMember(200, Name=@"roles_array", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"roles_array")]
         public List<uint> roles_array
         {
-            get { return _roles_array; }
+            get { return _roles_array ?? (_roles_array = new List<uint>()); }
         }
 
         private global::ProtoBuf.IExtension extensionObject;

@@ -38,7 +38,7 @@ namespace message.operation.usermng
         /// Read-only and created empty, so roles is never null; deserializers add to this list, and
         /// callers fill it instead of replacing it.
         /// </summary>
-        private readonly List<message.model.user.UserRole> _roles = new List<message.model.user.UserRole>();
+        private List<message.model.user.UserRole> _roles = new List<message.model.user.UserRole>();
         /// <summary>
         /// Repeated field; an empty list writes nothing on the wire.
         /// </summary>
@@ -46,7 +46,7 @@ namespace message.operation.usermng
         [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"roles")]
         public List<message.model.user.UserRole> roles
         {
-            get { return _roles; }
+            get { return _roles ?? (_roles = new List<message.model.user.UserRole>()); }
         }
 
         private message.common.ErrorDetails _error_details = null;

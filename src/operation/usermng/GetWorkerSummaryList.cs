@@ -91,15 +91,15 @@ namespace message.operation.usermng
         /// Repeated filters are always non-null lists. An empty list puts nothing on the wire, so
         /// the receiver cannot tell an empty list from one that was never filled.
         /// </summary>
-        private readonly List<string> _user_account = new List<string>();
+        private List<string> _user_account = new List<string>();
         [global::ProtoBuf.ProtoMember(200, Name=@"user_account", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"user_account")]
         public List<string> user_account
         {
-            get { return _user_account; }
+            get { return _user_account ?? (_user_account = new List<string>()); }
         }
 
-        private readonly List<int> _worker_status = new List<int>();
+        private List<int> _worker_status = new List<int>();
         /// <summary>
         /// Written as separate varints, not packed.
         /// </summary>
@@ -107,7 +107,7 @@ namespace message.operation.usermng
         [global::System.Runtime.Serialization.DataMember(Order=201, IsRequired=false, Name=@"worker_status")]
         public List<int> worker_status
         {
-            get { return _worker_status; }
+            get { return _worker_status ?? (_worker_status = new List<int>()); }
         }
 
         private string _site_name;
@@ -217,12 +217,12 @@ namespace message.operation.usermng
         /// Repeated field 202; it sits beside the extension holder but is serialized like the other
         /// lists.
         /// </summary>
-        private readonly List<string> _user_group_array = new List<string>();
+        private List<string> _user_group_array = new List<string>();
         [global::ProtoBuf.ProtoMember(202, Name=@"user_group_array", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Order=202, IsRequired=false, Name=@"user_group_array")]
         public List<string> user_group_array
         {
-            get { return _user_group_array; }
+            get { return _user_group_array ?? (_user_group_array = new List<string>()); }
         }
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
           { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

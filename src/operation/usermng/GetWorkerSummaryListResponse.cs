@@ -16,8 +16,8 @@ namespace message.operation.usermng {
 		/// deserializer appends repeated field 200 items into it, so it is empty, never null, when
 		/// nothing was sent.
 		/// </summary>
-		private readonly global::System.Collections.Generic.List<global::message.model.user.WorkerSummary> _worker_list = new global::System.Collections.Generic.List<global::message.model.user.WorkerSummary>();
-		private readonly global::System.Collections.Generic.List<global::message.model.user.WorkerBasicInfo> _worker_basic_info_list = new global::System.Collections.Generic.List<global::message.model.user.WorkerBasicInfo>();
+		private global::System.Collections.Generic.List<global::message.model.user.WorkerSummary> _worker_list = new global::System.Collections.Generic.List<global::message.model.user.WorkerSummary>();
+		private global::System.Collections.Generic.List<global::message.model.user.WorkerBasicInfo> _worker_basic_info_list = new global::System.Collections.Generic.List<global::message.model.user.WorkerBasicInfo>();
 		public GetWorkerSummaryListResponse() {}
 
 		private int _error_code;
@@ -199,13 +199,13 @@ namespace message.operation.usermng {
 		[global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"worker_list")]
 		[global::ProtoBuf.ProtoMember(200, Name=@"worker_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<global::message.model.user.WorkerSummary> worker_list {
-			get { return _worker_list; }
+			get { return _worker_list ?? (_worker_list = new global::System.Collections.Generic.List<global::message.model.user.WorkerSummary>()); }
 		}
   
 		[global::System.Runtime.Serialization.DataMember(Order=201, IsRequired=false, Name=@"worker_basic_info_list")]
 		[global::ProtoBuf.ProtoMember(201, Name=@"worker_basic_info_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<global::message.model.user.WorkerBasicInfo> worker_basic_info_list {
-			get { return _worker_basic_info_list; }
+			get { return _worker_basic_info_list ?? (_worker_basic_info_list = new global::System.Collections.Generic.List<global::message.model.user.WorkerBasicInfo>()); }
 		}
   
 		/// <summary>

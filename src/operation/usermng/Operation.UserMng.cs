@@ -144,12 +144,12 @@ namespace message.operation.usermng
     /// it. An empty list writes nothing, and a reply with no documents is indistinguishable on the
     /// wire from one that left the field out.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.model.user.SignedDocument> _signed_documents = new global::System.Collections.Generic.List<message.model.user.SignedDocument>();
+    private global::System.Collections.Generic.List<message.model.user.SignedDocument> _signed_documents = new global::System.Collections.Generic.List<message.model.user.SignedDocument>();
     [global::System.Runtime.Serialization.DataMember(Name=@"signed_documents", Order=200, IsRequired=false)]
     [global::ProtoBuf.ProtoMember(200, Name=@"signed_documents", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<message.model.user.SignedDocument> signed_documents
     {
-      get { return _signed_documents; }
+      get { return _signed_documents ?? (_signed_documents = new global::System.Collections.Generic.List<message.model.user.SignedDocument>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -265,12 +265,12 @@ namespace message.operation.usermng
     /// <summary>
     /// Created once and read-only; append to it rather than assigning a new list.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.model.user.SignedDocument> _signed_documents = new global::System.Collections.Generic.List<message.model.user.SignedDocument>();
+    private global::System.Collections.Generic.List<message.model.user.SignedDocument> _signed_documents = new global::System.Collections.Generic.List<message.model.user.SignedDocument>();
     [global::System.Runtime.Serialization.DataMember(Name=@"signed_documents", Order=200, IsRequired=false)]
     [global::ProtoBuf.ProtoMember(200, Name=@"signed_documents", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<message.model.user.SignedDocument> signed_documents
     {
-      get { return _signed_documents; }
+      get { return _signed_documents ?? (_signed_documents = new global::System.Collections.Generic.List<message.model.user.SignedDocument>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -343,12 +343,12 @@ namespace message.operation.usermng
     /// <summary>
     /// Fixed list instance with no setter; fill it in place.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<message.model.user.WorkerSummary> _worker_list = new global::System.Collections.Generic.List<message.model.user.WorkerSummary>();
+    private global::System.Collections.Generic.List<message.model.user.WorkerSummary> _worker_list = new global::System.Collections.Generic.List<message.model.user.WorkerSummary>();
     [global::System.Runtime.Serialization.DataMember(Name=@"worker_list", Order=200, IsRequired=false)]
     [global::ProtoBuf.ProtoMember(200, Name=@"worker_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<message.model.user.WorkerSummary> worker_list
     {
-      get { return _worker_list; }
+      get { return _worker_list ?? (_worker_list = new global::System.Collections.Generic.List<message.model.user.WorkerSummary>()); }
     }
 
     private global::ProtoBuf.IExtension extensionObject;

@@ -36,12 +36,12 @@ namespace message.operation.usermng
         /// Never null and starts empty. Entries keep their list order on the wire, and an empty
         /// list sends no statuses.
         /// </summary>
-        private readonly List<message.model.user.UserStatus> _user_status_array = new List<message.model.user.UserStatus>();
+        private List<message.model.user.UserStatus> _user_status_array = new List<message.model.user.UserStatus>();
         [global::ProtoBuf.ProtoMember(200, Name=@"user_status_array", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"user_status_array")]
         public List<message.model.user.UserStatus> user_status_array
         {
-            get { return _user_status_array; }
+            get { return _user_status_array ?? (_user_status_array = new List<message.model.user.UserStatus>()); }
         }
 
         private global::ProtoBuf.IExtension extensionObject;

@@ -13,7 +13,7 @@ namespace message.operation.usermng {
 		/// Read-only list that the deserializer fills with repeated field 200. An empty list writes
 		/// nothing to the wire.
 		/// </summary>
-		private readonly global::System.Collections.Generic.List<string> _attachments = new global::System.Collections.Generic.List<string>();
+		private global::System.Collections.Generic.List<string> _attachments = new global::System.Collections.Generic.List<string>();
 		public UserFeedback() {}
 
 		/// <summary>
@@ -38,7 +38,7 @@ namespace message.operation.usermng {
 		[global::System.Runtime.Serialization.DataMember(Order=200, IsRequired=false, Name=@"attachments")]
 		[global::ProtoBuf.ProtoMember(200, Name=@"attachments", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<string> attachments {
-			get { return _attachments; }
+			get { return _attachments ?? (_attachments = new global::System.Collections.Generic.List<string>()); }
 		}
 
 		private global::ProtoBuf.IExtension extensionObject;

@@ -262,12 +262,12 @@ namespace message.operation.workermanagement
     /// Group ids are a read-only list instance. An empty list writes nothing, so "no groups" and
     /// "not sent" look the same on the wire.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<uint> _groupId = new global::System.Collections.Generic.List<uint>();
+    private global::System.Collections.Generic.List<uint> _groupId = new global::System.Collections.Generic.List<uint>();
     [global::System.Runtime.Serialization.DataMember(Name=@"groupId", Order=200, IsRequired=false)]
     [global::ProtoBuf.ProtoMember(200, Name=@"groupId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<uint> groupId
     {
-      get { return _groupId; }
+      get { return _groupId ?? (_groupId = new global::System.Collections.Generic.List<uint>()); }
     }
 
     /// <summary>

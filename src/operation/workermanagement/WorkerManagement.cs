@@ -156,12 +156,12 @@ namespace message.operation.workermanagement
         /// deserialization items are appended to it, and an empty page yields an empty list rather
         /// than null.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::message.model.worker.WorkerInfo> _workerInfo = new global::System.Collections.Generic.List<global::message.model.worker.WorkerInfo>();
+        private global::System.Collections.Generic.List<global::message.model.worker.WorkerInfo> _workerInfo = new global::System.Collections.Generic.List<global::message.model.worker.WorkerInfo>();
         [global::ProtoBuf.ProtoMember(200, Name = @"workerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Name = @"workerInfo", Order = 200, IsRequired = false)]
         public global::System.Collections.Generic.List<global::message.model.worker.WorkerInfo> workerInfo
         {
-            get { return _workerInfo; }
+            get { return _workerInfo ?? (_workerInfo = new global::System.Collections.Generic.List<global::message.model.worker.WorkerInfo>()); }
         }
 
         private string _errorDetails;
@@ -235,20 +235,20 @@ namespace message.operation.workermanagement
         /// <summary>
         /// Readonly and never null; deserialized items are appended to the existing list.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::message.calrovik.InstrumentFleetManagementInfo> _instrumentInfo = new global::System.Collections.Generic.List<global::message.calrovik.InstrumentFleetManagementInfo>();
+        private global::System.Collections.Generic.List<global::message.calrovik.InstrumentFleetManagementInfo> _instrumentInfo = new global::System.Collections.Generic.List<global::message.calrovik.InstrumentFleetManagementInfo>();
         [global::ProtoBuf.ProtoMember(200, Name = @"instrumentInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Name = @"instrumentInfo", Order = 200, IsRequired = false)]
         public global::System.Collections.Generic.List<global::message.calrovik.InstrumentFleetManagementInfo> instrumentInfo
         {
-            get { return _instrumentInfo; }
+            get { return _instrumentInfo ?? (_instrumentInfo = new global::System.Collections.Generic.List<global::message.calrovik.InstrumentFleetManagementInfo>()); }
         }
 
-        private readonly global::System.Collections.Generic.List<string> _instrumentSerialNumbers = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _instrumentSerialNumbers = new global::System.Collections.Generic.List<string>();
         [global::ProtoBuf.ProtoMember(300, Name = @"instrumentSerialNumbers", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Name = @"instrumentSerialNumbers", Order = 300, IsRequired = false)]
         public global::System.Collections.Generic.List<string> instrumentSerialNumbers
         {
-            get { return _instrumentSerialNumbers; }
+            get { return _instrumentSerialNumbers ?? (_instrumentSerialNumbers = new global::System.Collections.Generic.List<string>()); }
         }
 
         private string _errorDetails;
@@ -407,12 +407,12 @@ namespace message.operation.workermanagement
         private bool ShouldSerializetotalCount() { return totalCountSpecified; }
         private void ResettotalCount() { totalCountSpecified = false; }
 
-        private readonly global::System.Collections.Generic.List<global::message.model.worker.InstrumentWorkerInfo> _instrumentWorkerInfo = new global::System.Collections.Generic.List<global::message.model.worker.InstrumentWorkerInfo>();
+        private global::System.Collections.Generic.List<global::message.model.worker.InstrumentWorkerInfo> _instrumentWorkerInfo = new global::System.Collections.Generic.List<global::message.model.worker.InstrumentWorkerInfo>();
         [global::ProtoBuf.ProtoMember(200, Name = @"instrumentWorkerInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Name = @"instrumentWorkerInfo", Order = 200, IsRequired = false)]
         public global::System.Collections.Generic.List<global::message.model.worker.InstrumentWorkerInfo> instrumentWorkerInfo
         {
-            get { return _instrumentWorkerInfo; }
+            get { return _instrumentWorkerInfo ?? (_instrumentWorkerInfo = new global::System.Collections.Generic.List<global::message.model.worker.InstrumentWorkerInfo>()); }
         }
 
         private string _errorDetails;
@@ -463,12 +463,12 @@ namespace message.operation.workermanagement
             set { _WorkerAccount = value; }
         }
 
-        private readonly global::System.Collections.Generic.List<string> _instrumentSerialNumbers = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _instrumentSerialNumbers = new global::System.Collections.Generic.List<string>();
         [global::ProtoBuf.ProtoMember(200, Name = @"instrumentSerialNumbers", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Name = @"instrumentSerialNumbers", Order = 200, IsRequired = false)]
         public global::System.Collections.Generic.List<string> instrumentSerialNumbers
         {
-            get { return _instrumentSerialNumbers; }
+            get { return _instrumentSerialNumbers ?? (_instrumentSerialNumbers = new global::System.Collections.Generic.List<string>()); }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
@@ -526,12 +526,12 @@ namespace message.operation.workermanagement
     [global::System.Runtime.Serialization.DataContract(Name = @"UnAssignInstruments")]
     public class UnAssignInstruments : global::ProtoBuf.IExtensible
     {
-        private readonly global::System.Collections.Generic.List<string> _instrumentSerialNumbers = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.List<string> _instrumentSerialNumbers = new global::System.Collections.Generic.List<string>();
         [global::ProtoBuf.ProtoMember(200, Name = @"instrumentSerialNumbers", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.Runtime.Serialization.DataMember(Name = @"instrumentSerialNumbers", Order = 200, IsRequired = false)]
         public global::System.Collections.Generic.List<string> instrumentSerialNumbers
         {
-            get { return _instrumentSerialNumbers; }
+            get { return _instrumentSerialNumbers ?? (_instrumentSerialNumbers = new global::System.Collections.Generic.List<string>()); }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
