@@ -59,7 +59,7 @@ namespace message.activity
         {
             // Unset reads as 2, not 0, so an absent product_type is indistinguishable by value
             // from an explicit 2; use product_typeSpecified.
-            get { return _product_type ?? (uint)2; }
+            get { return _product_type ?? 2; }
             set { _product_type = value; }
         }
         [XmlIgnore]

@@ -444,7 +444,7 @@ namespace message.common
       // reading an unset message get this cut-off value. Setting the Specified flag to true stores
       // that value explicitly. The flag is still false until then, and the value is not
       // serialized.
-      get { return _gmt_max_up_to_date ?? (long)4070995199; }
+      get { return _gmt_max_up_to_date ?? 4070995199; }
       set { _gmt_max_up_to_date = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]

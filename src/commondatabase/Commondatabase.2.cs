@@ -50,7 +50,7 @@ namespace message.commondatabase
     {
       // When the count is absent this reads as 0. Callers that must tell "no count sent" from
       // "zero items" have to check total_countSpecified.
-      get { return _total_count ?? (uint)0; }
+      get { return _total_count ?? 0; }
       set { _total_count = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -242,7 +242,7 @@ namespace message.commondatabase
     [global::System.Runtime.Serialization.DataMember(Order = 100, IsRequired = false, Name = @"total_count")]
     public uint total_count
     {
-      get { return _total_count ?? (uint)0; }
+      get { return _total_count ?? 0; }
       set { _total_count = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -469,7 +469,7 @@ namespace message.commondatabase
     public int email_id
     {
       // Absent reads as 0. Check email_idSpecified before treating 0 as a real email id.
-      get { return _email_id ?? (int)0; }
+      get { return _email_id ?? 0; }
       set { _email_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]

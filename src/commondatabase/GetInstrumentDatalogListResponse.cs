@@ -38,7 +38,7 @@ namespace message.commondatabase {
     [global::ProtoBuf.ProtoMember(100, IsRequired = false, Name = @"total_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.Runtime.Serialization.DataMember(Order = 100, IsRequired = false, Name = @"total_count")]
     public uint total_count {
-      get { return _total_count ?? (uint)0; }
+      get { return _total_count ?? 0; }
       set { _total_count = value; }
     }
 

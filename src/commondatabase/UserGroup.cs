@@ -37,7 +37,7 @@ namespace message.commondatabase {
     public uint group_id {
        // An unset id reads as 0, so 0 cannot be told apart from "not sent" except through
        // group_idSpecified.
-       get { return _group_id ?? (uint)0; }
+       get { return _group_id ?? 0; }
        set { _group_id = value; }
     }
 

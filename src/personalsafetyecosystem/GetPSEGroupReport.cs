@@ -87,7 +87,7 @@ namespace message.personalsafetyecosystem {
     {
       // Unset reads as 16121856, the same default as the other report requests, and is not sent
       // unless product_idSpecified is true.
-      get { return _product_id ?? (uint)16121856; }
+      get { return _product_id ?? 16121856; }
       set { _product_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]

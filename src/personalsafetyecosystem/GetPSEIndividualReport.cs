@@ -86,7 +86,7 @@ namespace message.personalsafetyecosystem {
     {
       // When product_id was never set or was reset, the getter returns 16121856 rather than zero,
       // but nothing is written on serialization because product_idSpecified is false.
-      get { return _product_id ?? (uint)16121856; }
+      get { return _product_id ?? 16121856; }
       set { _product_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]

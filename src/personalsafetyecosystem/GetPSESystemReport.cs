@@ -76,7 +76,7 @@ namespace message.personalsafetyecosystem {
     public uint product_id
     {
       // Unset reads as 16121856 but is omitted from output unless product_idSpecified is true.
-      get { return _product_id ?? (uint)16121856; }
+      get { return _product_id ?? 16121856; }
       set { _product_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]

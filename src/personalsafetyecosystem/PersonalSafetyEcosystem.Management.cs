@@ -57,7 +57,7 @@ namespace message.personalsafetyecosystem
         {
             // An unset group_id reads as 7, not 0, so a caller cannot tell "absent" from an
             // explicit 7 by this property alone; use group_idSpecified for that.
-            get { return _group_id ?? (uint)7; }
+            get { return _group_id ?? 7; }
             set { _group_id = value; }
         }
         /// <summary>
@@ -318,7 +318,7 @@ namespace message.personalsafetyecosystem
         {
             // An unset product_type reads as 2. Assigning any value, even 2, marks it specified,
             // so it is then sent explicitly.
-            get { return _product_type ?? (uint)2; }
+            get { return _product_type ?? 2; }
             set { _product_type = value; }
         }
         /// <summary>

@@ -38,7 +38,7 @@ namespace message.ruleengine {
 		[ProtoMember(101, IsRequired = false, Name="min_action_interval",DataFormat = DataFormat.TwosComplement)]
 		public uint min_action_interval
 		{
-			get { return _min_action_interval ?? (uint)60; }
+			get { return _min_action_interval ?? 60; }
 			set { _min_action_interval = value; }
 }
 		[global::System.Xml.Serialization.XmlIgnore]
