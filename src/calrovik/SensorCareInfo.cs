@@ -41,17 +41,15 @@ namespace message.calrovik
             {
                 // An unset date reads as 0, the same as an explicit 0; use
                 // gmt_last_calibration_dateSpecified when absence matters.
-                long? nullable = this._gmt_last_calibration_date;
-                long num = 0;
-                if (!nullable.HasValue)
+                if (!this._gmt_last_calibration_date.HasValue)
                 {
-                    return num;
+                    return 0;
                 }
-                return nullable.GetValueOrDefault();
+                return this._gmt_last_calibration_date.GetValueOrDefault();
             }
             set
             {
-                this._gmt_last_calibration_date = new long?(value);
+                this._gmt_last_calibration_date = value;
             }
         }
 
@@ -69,7 +67,7 @@ namespace message.calrovik
                 // an unset date stores 0 and then sends it; setting false drops the stored date.
                 if (value == !this._gmt_last_calibration_date.HasValue)
                 {
-                    this._gmt_last_calibration_date = value ? new long?(this.gmt_last_calibration_date) : new long?();
+                    this._gmt_last_calibration_date = value ? this.gmt_last_calibration_date : null;
                 }
             }
         }
@@ -99,17 +97,15 @@ namespace message.calrovik
             get
             {
                 // Same rule as the calibration date: unset reads as 0.
-                long? nullable = this._gmt_last_bumptest_date;
-                long num = 0;
-                if (!nullable.HasValue)
+                if (!this._gmt_last_bumptest_date.HasValue)
                 {
-                    return num;
+                    return 0;
                 }
-                return nullable.GetValueOrDefault();
+                return this._gmt_last_bumptest_date.GetValueOrDefault();
             }
             set
             {
-                this._gmt_last_bumptest_date = new long?(value);
+                this._gmt_last_bumptest_date = value;
             }
         }
 
@@ -125,7 +121,7 @@ namespace message.calrovik
             {
                 if (value == !this._gmt_last_bumptest_date.HasValue)
                 {
-                    this._gmt_last_bumptest_date = value ? new long?(this.gmt_last_bumptest_date) : new long?();
+                    this._gmt_last_bumptest_date = value ? this.gmt_last_bumptest_date : null;
                 }
             }
         }
@@ -150,17 +146,15 @@ namespace message.calrovik
         {
             get
             {
-                long? nullable = this._gmt_warranty_date;
-                long num = 0;
-                if (!nullable.HasValue)
+                if (!this._gmt_warranty_date.HasValue)
                 {
-                    return num;
+                    return 0;
                 }
-                return nullable.GetValueOrDefault();
+                return this._gmt_warranty_date.GetValueOrDefault();
             }
             set
             {
-                this._gmt_warranty_date = new long?(value);
+                this._gmt_warranty_date = value;
             }
         }
 
@@ -176,7 +170,7 @@ namespace message.calrovik
             {
                 if (value == !this._gmt_warranty_date.HasValue)
                 {
-                    this._gmt_warranty_date = value ? new long?(this.gmt_warranty_date) : new long?();
+                    this._gmt_warranty_date = value ? this.gmt_warranty_date : null;
                 }
             }
         }
@@ -197,17 +191,15 @@ namespace message.calrovik
         {
             get
             {
-                long? nullable = this._gmt_calibration_overdue_date;
-                long num = 0;
-                if (!nullable.HasValue)
+                if (!this._gmt_calibration_overdue_date.HasValue)
                 {
-                    return num;
+                    return 0;
                 }
-                return nullable.GetValueOrDefault();
+                return this._gmt_calibration_overdue_date.GetValueOrDefault();
             }
             set
             {
-                this._gmt_calibration_overdue_date = new long?(value);
+                this._gmt_calibration_overdue_date = value;
             }
         }
 
@@ -223,7 +215,7 @@ namespace message.calrovik
             {
                 if (value == !this._gmt_calibration_overdue_date.HasValue)
                 {
-                    this._gmt_calibration_overdue_date = value ? new long?(this.gmt_calibration_overdue_date) : new long?();
+                    this._gmt_calibration_overdue_date = value ? this.gmt_calibration_overdue_date : null;
                 }
             }
         }
@@ -244,17 +236,15 @@ namespace message.calrovik
         {
             get
             {
-                long? nullable = this._gmt_bumptest_overdue_date;
-                long num = 0;
-                if (!nullable.HasValue)
+                if (!this._gmt_bumptest_overdue_date.HasValue)
                 {
-                    return num;
+                    return 0;
                 }
-                return nullable.GetValueOrDefault();
+                return this._gmt_bumptest_overdue_date.GetValueOrDefault();
             }
             set
             {
-                this._gmt_bumptest_overdue_date = new long?(value);
+                this._gmt_bumptest_overdue_date = value;
             }
         }
 
@@ -270,7 +260,7 @@ namespace message.calrovik
             {
                 if (value == !this._gmt_bumptest_overdue_date.HasValue)
                 {
-                    this._gmt_bumptest_overdue_date = value ? new long?(this.gmt_bumptest_overdue_date) : new long?();
+                    this._gmt_bumptest_overdue_date = value ? this.gmt_bumptest_overdue_date : null;
                 }
             }
         }
@@ -295,16 +285,15 @@ namespace message.calrovik
         {
             get
             {
-                int? nullable = this._last_calibration_result;
-                if (!nullable.HasValue)
+                if (!this._last_calibration_result.HasValue)
                 {
                     return 0;
                 }
-                return nullable.GetValueOrDefault();
+                return this._last_calibration_result.GetValueOrDefault();
             }
             set
             {
-                this._last_calibration_result = new int?(value);
+                this._last_calibration_result = value;
             }
         }
 
@@ -322,7 +311,7 @@ namespace message.calrovik
                 // serializes as a real result.
                 if (value == !this._last_calibration_result.HasValue)
                 {
-                    this._last_calibration_result = (value ? new int?(this.last_calibration_result) : null);
+                    this._last_calibration_result = (value ? this.last_calibration_result : null);
                 }
             }
         }
@@ -346,16 +335,15 @@ namespace message.calrovik
         {
             get
             {
-                int? nullable = this._last_bumptest_result;
-                if (!nullable.HasValue)
+                if (!this._last_bumptest_result.HasValue)
                 {
                     return 0;
                 }
-                return nullable.GetValueOrDefault();
+                return this._last_bumptest_result.GetValueOrDefault();
             }
             set
             {
-                this._last_bumptest_result = new int?(value);
+                this._last_bumptest_result = value;
             }
         }
 
@@ -371,7 +359,7 @@ namespace message.calrovik
             {
                 if (value == !this._last_bumptest_result.HasValue)
                 {
-                    this._last_bumptest_result = (value ? new int?(this.last_bumptest_result) : null);
+                    this._last_bumptest_result = (value ? this.last_bumptest_result : null);
                 }
             }
         }

@@ -62,16 +62,15 @@ namespace message.calrovik
         {
             get
             {
-                int? nullable = this._unit_id;
-                if (!nullable.HasValue)
+                if (!this._unit_id.HasValue)
                 {
                     return 0;
                 }
-                return nullable.GetValueOrDefault();
+                return this._unit_id.GetValueOrDefault();
             }
             set
             {
-                this._unit_id = new int?(value);
+                this._unit_id = value;
             }
         }
 
@@ -89,7 +88,7 @@ namespace message.calrovik
                 // current value (0 if unset), and clearing it drops the value.
                 if (value == !this._unit_id.HasValue)
                 {
-                    this._unit_id = (value ? new int?(this.unit_id) : null);
+                    this._unit_id = (value ? this.unit_id : null);
                 }
             }
         }

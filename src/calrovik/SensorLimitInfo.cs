@@ -47,17 +47,15 @@ namespace message.calrovik
     {
       get
       {
-        long? nullable = this._gmt_last_update_time;
-        long num = 0;
-        if (!nullable.HasValue)
+        if (!this._gmt_last_update_time.HasValue)
         {
-          return num;
+          return 0;
         }
-        return nullable.GetValueOrDefault();
+        return this._gmt_last_update_time.GetValueOrDefault();
       }
       set
       {
-        this._gmt_last_update_time = new long?(value);
+        this._gmt_last_update_time = value;
       }
     }
     
@@ -75,7 +73,7 @@ namespace message.calrovik
         // false discards the stored time.
         if (value == !this._gmt_last_update_time.HasValue)
         {
-          this._gmt_last_update_time = value ? new long?(this.gmt_last_update_time) : new long?();
+          this._gmt_last_update_time = value ? this.gmt_last_update_time : null;
         }
       }
     }

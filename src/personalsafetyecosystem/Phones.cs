@@ -317,8 +317,8 @@ namespace message.personalsafetyecosystem
         // false removes the filter. Setting either flag to its current state is a no-op.
         if (value == !this._qualified.HasValue)
           this._qualified = value
-                              ? new int?(this.qualified)
-                              : new int?();
+                              ? this.qualified
+                              : null;
       }
     }
 
@@ -339,7 +339,7 @@ namespace message.personalsafetyecosystem
       // An absent filter reads as 0, so a reader cannot tell "not sent" from "qualified = 0"
       // without checking qualifiedSpecified.
       get { return this._qualified ?? 0; }
-      set { this._qualified = new int?(value); }
+      set { this._qualified = value; }
     }
 
     [global::System.ComponentModel.Browsable(false)]
@@ -352,8 +352,8 @@ namespace message.personalsafetyecosystem
         // Turning the flag on when unset pins true, the getter default, as an explicit value.
         if (value == !this._is_orderby_phone_id_asc.HasValue)
           this._is_orderby_phone_id_asc = value
-                                            ? new bool?(this.is_orderby_phone_id_asc)
-                                            : new bool?();
+                                            ? this.is_orderby_phone_id_asc
+                                            : null;
       }
     }
 
@@ -374,7 +374,7 @@ namespace message.personalsafetyecosystem
       // Unlike the other optional booleans, this one defaults to true when absent, so an unset
       // request reads as ascending order.
       get { return this._is_orderby_phone_id_asc ?? true; }
-      set { this._is_orderby_phone_id_asc = new bool?(value); }
+      set { this._is_orderby_phone_id_asc = value; }
     }
 
     [global::System.Xml.Serialization.XmlIgnore]
@@ -386,8 +386,8 @@ namespace message.personalsafetyecosystem
       {
         if (value == !this._is_required_all_basic_info.HasValue)
           this._is_required_all_basic_info = value
-                                               ? new bool?(this.is_required_all_basic_info)
-                                               : new bool?();
+                                               ? this.is_required_all_basic_info
+                                               : null;
       }
     }
 
@@ -408,7 +408,7 @@ namespace message.personalsafetyecosystem
       // An absent flag reads as false. Turning is_required_all_basic_infoSpecified on stores false
       // explicitly.
       get { return this._is_required_all_basic_info ?? false; }
-      set { this._is_required_all_basic_info = new bool?(value); }
+      set { this._is_required_all_basic_info = value; }
     }
 
     [global::ProtoBuf.ProtoMember(200, Name = @"phone_ids", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -487,8 +487,8 @@ namespace message.personalsafetyecosystem
         // Setting true when absent pins 0, so a reader would see an explicit total of zero.
         if (value == !this._total_count.HasValue)
           this._total_count = value
-                                ? new uint?(this.total_count)
-                                : new uint?();
+                                ? this.total_count
+                                : null;
       }
     }
 
@@ -507,7 +507,7 @@ namespace message.personalsafetyecosystem
     public uint total_count
     {
       get { return this._total_count ?? 0; }
-      set { this._total_count = new uint?(value); }
+      set { this._total_count = value; }
     }
 
     /// <summary>
@@ -531,8 +531,8 @@ namespace message.personalsafetyecosystem
       {
         if (value == !this._is_all_qualified.HasValue)
           this._is_all_qualified = value
-                                     ? new bool?(this.is_all_qualified)
-                                     : new bool?();
+                                     ? this.is_all_qualified
+                                     : null;
       }
     }
 
@@ -553,7 +553,7 @@ namespace message.personalsafetyecosystem
       // Absent reads as false, the same as an explicit false. Check is_all_qualifiedSpecified to
       // tell them apart.
       get { return this._is_all_qualified ?? false; }
-      set { this._is_all_qualified = new bool?(value); }
+      set { this._is_all_qualified = value; }
     }
 
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -648,7 +648,7 @@ namespace message.personalsafetyecosystem
     public int triger_option
     {
       get { return this._triger_option ?? 0; }
-      set { this._triger_option = new int?(value); }
+      set { this._triger_option = value; }
     }
 
     [global::System.Xml.Serialization.XmlIgnore]
@@ -661,8 +661,8 @@ namespace message.personalsafetyecosystem
         // Enabling the flag when unset stores 0 as an explicit trigger option.
         if (value == !this._triger_option.HasValue)
           this._triger_option = value
-                                  ? new int?(this.triger_option)
-                                  : new int?();
+                                  ? this.triger_option
+                                  : null;
       }
     }
 
@@ -681,7 +681,7 @@ namespace message.personalsafetyecosystem
     public bool is_sound_enabled
     {
       get { return this._is_sound_enabled ?? false; }
-      set { this._is_sound_enabled = new bool?(value); }
+      set { this._is_sound_enabled = value; }
     }
 
     [global::System.Xml.Serialization.XmlIgnore]
@@ -695,8 +695,8 @@ namespace message.personalsafetyecosystem
         // false explicitly, which is then sent rather than left to the receiver's default.
         if (value == !this._is_sound_enabled.HasValue)
           this._is_sound_enabled = value
-                                     ? new bool?(this.is_sound_enabled)
-                                     : new bool?();
+                                     ? this.is_sound_enabled
+                                     : null;
       }
     }
 
@@ -715,7 +715,7 @@ namespace message.personalsafetyecosystem
     public bool is_vibrator_enabled
     {
       get { return this._is_vibrator_enabled ?? false; }
-      set { this._is_vibrator_enabled = new bool?(value); }
+      set { this._is_vibrator_enabled = value; }
     }
 
     [global::System.Xml.Serialization.XmlIgnore]
@@ -727,8 +727,8 @@ namespace message.personalsafetyecosystem
       {
         if (value == !this._is_vibrator_enabled.HasValue)
           this._is_vibrator_enabled = value
-                                        ? new bool?(this.is_vibrator_enabled)
-                                        : new bool?();
+                                        ? this.is_vibrator_enabled
+                                        : null;
       }
     }
 
@@ -747,7 +747,7 @@ namespace message.personalsafetyecosystem
     public bool is_bring_to_front
     {
       get { return this._is_bring_to_front ?? false; }
-      set { this._is_bring_to_front = new bool?(value); }
+      set { this._is_bring_to_front = value; }
     }
 
     [global::System.Xml.Serialization.XmlIgnore]
@@ -759,8 +759,8 @@ namespace message.personalsafetyecosystem
       {
         if (value == !this._is_bring_to_front.HasValue)
           this._is_bring_to_front = value
-                                      ? new bool?(this.is_bring_to_front)
-                                      : new bool?();
+                                      ? this.is_bring_to_front
+                                      : null;
       }
     }
 

@@ -1120,7 +1120,7 @@ namespace message.personalsafetyecosystem
                 // Enabling presence on an unset id stores 0 explicitly, and that 0 is then
                 // serialized. Disabling it clears the stored id.
                 if (value == !this._group_id.HasValue)
-                    this._group_id = value ? new uint?(this.group_id) : new uint?();
+                    this._group_id = value ? this.group_id : null;
             }
         }
 
