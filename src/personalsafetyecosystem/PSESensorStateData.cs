@@ -149,7 +149,7 @@ namespace message.personalsafetyecosystem
 		public UserLogicalGroup user_logical_group { get; set; }
 
 		/// <summary>
-		/// The list is get-only and pre-created, so it is never null; protobuf-net appends into it
+		/// The list is get-only and made on first read, so it is never null; protobuf-net appends into it
 		/// on deserialize. An empty list is sent as no elements at all.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataMember(Name = @"sensor_data", Order = 200, IsRequired = false)]

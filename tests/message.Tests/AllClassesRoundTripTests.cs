@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ProtoBuf;
 using Xunit;
@@ -87,7 +88,7 @@ namespace message.Tests
                 difference = Difference(sent, xml.Deserialize(new StringReader(writer.ToString())), "xml");
                 if (difference != null) return difference;
 
-                var contract = new System.Runtime.Serialization.DataContractSerializer(type);
+                var contract = new DataContractSerializer(type);
                 var data = new MemoryStream();
                 contract.WriteObject(data, sent);
                 data.Position = 0;

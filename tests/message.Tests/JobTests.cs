@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using message.action;
 using message.activity;
 using message.calrovik;
@@ -144,7 +145,7 @@ namespace message.Tests
             Assert.Equal(3u, received.target_instrument_list[0].product_type);
             Assert.False(received.target_instrument_list[1].product_typeSpecified);
 
-            var contract = new System.Runtime.Serialization.DataContractSerializer(typeof(AddActivity));
+            var contract = new DataContractSerializer(typeof(AddActivity));
             var xml = new MemoryStream();
             contract.WriteObject(xml, add);
             xml.Position = 0;
