@@ -1,6 +1,7 @@
 namespace message.commondatabase {
   using ProtoBuf;
   using System;
+  using System.Collections.Generic;
   using System.ComponentModel;
   using System.Xml.Serialization;
 
@@ -17,7 +18,7 @@ namespace message.commondatabase {
     private int _error_code;
     private uint? _total_count;
 
-    private message.calrovik.InstrumentDatalogEvent _instrument_datalog_event = null;
+    private List<message.calrovik.InstrumentDatalogEvent> _instrument_datalog_event = new List<message.calrovik.InstrumentDatalogEvent>();
     private message.common.ErrorDetails _error_details = null;
 
     private global::ProtoBuf.IExtension extensionObject;
@@ -62,15 +63,13 @@ namespace message.commondatabase {
     }
 
     /// <summary>
-    /// Unlike the list response, this one carries a single datalog event, not a repeated field, so
-    /// total_count is not the length of any list here.
+    /// The page of datalog events, one entry per event; total_count can be larger when results
+    /// are paged.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name = @"instrument_datalog_event", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(101, Name = @"instrument_datalog_event", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.Runtime.Serialization.DataMember(Order = 101, IsRequired = false, Name = @"instrument_datalog_event")]
-    [DefaultValue(null)]
-    public message.calrovik.InstrumentDatalogEvent instrument_datalog_event {
-      get { return _instrument_datalog_event; }
-      set { _instrument_datalog_event = value; }
+    public List<message.calrovik.InstrumentDatalogEvent> instrument_datalog_event {
+      get { return _instrument_datalog_event ?? (_instrument_datalog_event = new List<message.calrovik.InstrumentDatalogEvent>()); }
     }
 
     [global::ProtoBuf.ProtoMember(500, IsRequired = false, Name = @"error_details", DataFormat = global::ProtoBuf.DataFormat.Default)]

@@ -42,6 +42,16 @@ namespace message.Tests
         static SensorCommonInfo Sensor(int id, string name) =>
             new SensorCommonInfo { sensor_id = id, sensor_name = name, unit_id = 1, unit_name = "ppm", decimal_point = 1 };
 
+        // error_code 0, then two datalog events under tag 101, one sensor record each.
+        const string DatalogPage = "0800AA060BCA0C080880E2CFAA061000AA060BCA0C0808BCE2CFAA061000";
+
+        static InstrumentDatalogEvent DatalogEvent(long time)
+        {
+            var datalogEvent = new InstrumentDatalogEvent();
+            datalogEvent.sensor_event_record.Add(new SensorEventRecord { gmt_record_time = time });
+            return datalogEvent;
+        }
+
         [Fact]
         public void Job01_EnvelopeCarriesAnEncodedRequestAndItsMetaData()
         {
@@ -198,6 +208,12 @@ namespace message.Tests
             Assert.Equal(7u, received.report_template[0].template_id);
             Assert.False(received.report_template[1].template_idSpecified);
             Assert.Equal("Plant A", received.report_template[1].organization_name);
+
+            // A page of datalog events: each event is one more tag 101 and reads back as its own entry.
+            var page = new message.commondatabase.GetInstrumentDatalogListResponse { error_code = 0 };
+            page.instrument_datalog_event.AddRange(new[] { DatalogEvent(1700000000), DatalogEvent(1700000060) });
+            var pageReceived = RoundTrip(page, DatalogPage);
+            Assert.Equal(new long[] { 1700000000, 1700000060 }, pageReceived.instrument_datalog_event.Select(e => e.sensor_event_record.Single().gmt_record_time));
         }
 
         [Fact]
@@ -360,6 +376,11 @@ namespace message.Tests
             Assert.Equal("tech1", received.user_account);
             Assert.Equal(new byte[] { 0, 0xFF, 0x10 }, received.diagnostic_log[0].diagnostic_log);
             Assert.Equal(new long[] { 1700000000, 1700000060 }, received.diagnostic_log.Select(l => l.log_time));
+
+            var page = new message.operation.dcmng.GetDatalogListResponse { error_code = 0 };
+            page.instrument_datalog_event.AddRange(new[] { DatalogEvent(1700000000), DatalogEvent(1700000060) });
+            var pageReceived = RoundTrip(page, DatalogPage);
+            Assert.Equal(new long[] { 1700000000, 1700000060 }, pageReceived.instrument_datalog_event.Select(e => e.sensor_event_record.Single().gmt_record_time));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 using ProtoBuf;
 using System.Xml.Serialization;
@@ -150,14 +151,12 @@ namespace message.operation.dcmng
     private bool ShouldSerializetotal_count() { return total_countSpecified; }
     private void Resettotal_count() { total_countSpecified = false; }
 
-    private InstrumentDatalogEvent _instrument_datalog_event = null;
-    [DefaultValue(null)]
-    [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name=@"instrument_datalog_event", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    private List<InstrumentDatalogEvent> _instrument_datalog_event = new List<InstrumentDatalogEvent>();
+    [global::ProtoBuf.ProtoMember(101, Name=@"instrument_datalog_event", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [DataMember(Name="instrument_datalog_event", Order=101, IsRequired=false)]
-    public InstrumentDatalogEvent instrument_datalog_event
+    public List<InstrumentDatalogEvent> instrument_datalog_event
     {
-      get { return _instrument_datalog_event; }
-      set { _instrument_datalog_event = value; }
+      get { return _instrument_datalog_event ?? (_instrument_datalog_event = new List<InstrumentDatalogEvent>()); }
     }
 
     /// <summary>
